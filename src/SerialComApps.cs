@@ -1,0 +1,846 @@
+using System;
+using System.IO;
+using System.IO.Ports;
+using System.ComponentModel;
+using System.Windows.Forms;
+using ConnectorTool;
+
+namespace SerialCom
+{
+    public partial class SerialComApps : Form
+    {
+        private DrawWall drawWall, drawMv;
+        private SerialConnector m_Port;         // Port connector
+        /// <summary>
+        /// Stored as object, so each element must be cast back to its control type before use. A
+        /// cast to the wrong type throws InvalidCastException.
+        /// </summary>
+        private object[] Group_Port;            // Port UI componet assign to the specific var
+        private bool autoMouseMove;
+
+        private int posx;
+        private int posy;
+        /// <summary>
+        /// A byte holds 0 to 255. An unchecked cast of 256 gives 0, so larger values must be
+        /// limited before being stored.
+        /// </summary>
+        private byte forceWind;
+        private byte multiviewMode = 0;
+
+        /// <summary>
+        /// Both layer indexes start at 0 and, being bytes, wrap past 255.
+        /// </summary>
+        private byte LayerMouseDownIndex = 0;
+        private byte LayerMouseUpIndex = 0;
+        struct DeviceInfo
+        {
+            public byte trx_login;
+            public byte attribute;
+            public byte proj_response;
+            public byte proj_mode;
+            public byte bl_enable;
+
+            public byte fr_limit;
+            public byte mute;
+            public byte memoryMode;
+
+            public byte sdi_mute;
+            public UInt16 memoryIndex;
+            public byte Audio;
+            public byte AudioMV;
+            public byte AudioVW;
+
+            public byte Cursor_Ctrl;
+            public byte Marker_Ctrl;
+            public byte Marker_Mode;
+            /// <summary>
+            /// Same UInt16 limit as the other coordinates: values above 65535 wrap when cast
+            /// unchecked.
+            /// </summary>
+            public UInt16 Marker_X;
+            public UInt16 Marker_Y;
+            public UInt16 Marker_W;
+            public UInt16 Marker_H;
+
+            public byte CropSilder;
+            public byte CropSrcSize;
+            public byte Crop_W_H;
+        }
+
+        struct MatrixInfo
+        {
+            public byte resolution;
+            public byte region_sel;
+            public byte region_sel_valid;
+            public byte tmp_Window_Sel;
+            public byte DigitalPath;
+            public byte MouseDown;
+            public byte MouseUp;
+            public byte lightWindow;
+            public byte bl_cc_mode;
+            public UInt16 fr_limit_id;
+            public byte Luma_upLimit;
+            public byte Luma_doLimit;
+
+            public byte Marker_Ctrl;
+            public byte Marker_Mode;
+            public byte Marker_Thickness;
+            public UInt16 Marker_X;
+            public UInt16 Marker_Y;
+            public UInt16 Marker_W;
+            public UInt16 Marker_H;
+
+            public byte CropSilder;
+            public byte CropSrcSize;
+            public byte Crop_W_H;
+
+            public UInt32 hdcpMode;
+
+            public byte Key_Ctrl;
+            public byte Keyangle;
+            public byte KeyHue;
+            public byte Luma_PGM;
+            public byte Luma_PVW;
+
+            public UInt16 PIP_X;
+            public UInt16 PIP_Y;
+            public UInt16 PIP_W;
+            public UInt16 PIP_H;
+
+            public byte Layer;
+            public UInt16 sdi_degamma;
+            public UInt16 sdi_ChromaRes;
+            public UInt16 sdi_PGMRes;
+            public byte sdi_nearest;
+
+            public byte UIOState;
+        }
+        /// <summary>
+        /// A value type. Reading MvWindow[i] into a local gives a copy, and edits to that copy do
+        /// not reach the array until it is written back. Assigning MvWindow[i].x directly changes
+        /// the element in place.
+        /// </summary>
+        struct MultiviewInfo
+        {
+            public byte groupID;
+            public byte windowID;
+            /// <summary>
+            /// UInt16 caps coordinates and sizes at 65535. In the default unchecked context,
+            /// casting a larger int wraps silently, so 65536 becomes 0. Range-check the value
+            /// before the cast.
+            /// </summary>
+            public UInt16 x;
+            public UInt16 y;
+            public UInt16 w;
+            public UInt16 h;
+            public byte outputid;
+        }
+
+        /// <summary>
+        /// This has the same fields as MultiviewInfo but is a separate type. A preset therefore
+        /// cannot be assigned straight to a window entry, or back; each field must be copied across
+        /// one by one.
+        /// </summary>
+        struct MultiviewPresetInfo
+        {
+            public byte groupID;
+            public byte windowID;
+            public UInt16 x;
+            public UInt16 y;
+            public UInt16 w;
+            public UInt16 h;
+            public byte outputid;
+        }
+
+        struct VideoWallInfo
+        {
+            public UInt16 outH;
+            public byte xneg;
+            public byte xpos;
+            public byte yneg;
+            public byte ypos;
+
+            /// <summary>
+            /// Rows times columns gives the number of panels; for example 2 rows and 2 columns make
+            /// 4.
+            /// </summary>
+            public byte row; //total rows of the videowall
+            public byte column; //total columns of the videowall
+            public UInt32 Fhfreq;  //unit is Hz
+            /// <summary>
+            /// Tenths of a hertz keep a fractional rate in an integer; for example 600 means 60.0
+            /// Hz and 599 means 59.9 Hz. Divide by 10, not by 1, when showing it in Hz.
+            /// </summary>
+            public UInt32 Fvfreq;  //unit is 0.1Hz
+            public UInt32 Fhperiod;
+            /// <summary>
+            /// Microseconds per frame. A 60.0 Hz rate (Fvfreq 600) gives about 1,000,000 / 60 ≈
+            /// 16667 us.
+            /// </summary>
+            public UInt32 Fvperiod; //unit is us
+
+            //project control info
+            public UInt16 proj_width;        // horizontal total
+            public UInt16 proj_height;       // vertical total
+            public UInt16 proj_hst;          // horizontal start
+            public UInt16 proj_vst;          // vertical start
+            public UInt16 proj_totalpixel;
+            public byte projmode;
+
+            /// <summary>
+            /// Bit0 is the only bit named here. Test it with a mask (flag &amp; 1) so the other
+            /// bits neither affect nor are changed by the check.
+            /// </summary>
+            public byte flag;  //bit0: hdmi default output
+            public byte hdmi_24bpp;
+            public byte DviSdiSel;
+            /// <summary>
+            /// The two bits are independent: 1 resets the device only, 2 the projector only, 3
+            /// both, and 0 neither. Set or clear one bit with a mask so the other is kept.
+            /// </summary>
+            public byte ResetProj; //bit0:device reset, bit1:projector reset  1->reset 0->no reset
+            /// <summary>
+            /// Only 0 (off) and 1 (on) are given a meaning here.
+            /// </summary>
+            public byte HdcpMode; //0 -> off  1->on
+            /// <summary>
+            /// 0 is normal operation and 1 is change-resolution mode; no other values are given a
+            /// meaning.
+            /// </summary>
+            public byte ChangeResolution; //0 ->normal  1->change resolution mode
+            public byte PowerOnState; //for deive power on state
+            public byte BL_on;
+            public byte BL_off;
+            public byte BL_yOffset; //backlight y offset
+            public byte BL_chOffset;
+            public byte bl_proj_cc_mode;
+            public byte UIOState;
+        }
+        public bool UartIsOpen;
+        public int SetPanelCnt;
+        public int ReceiveNum;
+
+        public bool FileTaskReceiveFlag;
+
+        /// <summary>
+        /// An int caps the length at 2,147,483,647 bytes.
+        /// </summary>
+        public int FileLength;
+        public int m_BaudRate;
+        public int m_Parity;
+        public int m_DataBits;
+
+        /// <summary>
+        /// true enables and false disables, following the comment's on/off.
+        /// </summary>
+        public bool sw_Enable = false; //on : enable  off:disable
+        public byte ch_PGM = 0;
+
+        public bool LkeyEnable_ALL;
+        public bool LkeyEnable_PGM;
+        public bool LkeyEnable_PVW;
+
+        public bool Enable_USKKEY;
+
+        public bool Enable_OnAir;
+
+        /// <summary>
+        /// A bool carries the two transition types: false selects Mix and true selects Wipe, so the
+        /// "0" and "1" in the comment map to false and true.
+        /// </summary>
+        public bool transType; //0:Mix 1:Wipe
+        public byte transKeyMode;
+        /// <summary>
+        /// Both counters start at zero.
+        /// </summary>
+        public int switcherCount = 0;
+        public int CurswitcherCount = 0;
+        public int switcherGap;
+        /// <summary>
+        /// Five entries, index 0 to 4. Any other index throws IndexOutOfRangeException. As with the
+        /// other struct arrays, a local copy of an element must be written back for a change to
+        /// stick.
+        /// </summary>
+        MatrixInfo[] Matrix = new MatrixInfo[5];
+        /// <summary>
+        /// Four window entries, index 0 to 3. These three arrays are separate, so writing one never
+        /// changes another. An assignment such as MvWindowTmp[i] = MvWindow[i] takes a copy of the
+        /// values, not a shared reference.
+        /// </summary>
+        MultiviewInfo[] MvWindow = new MultiviewInfo[4];
+        MultiviewInfo[] MvDefault = new MultiviewInfo[4];
+        MultiviewInfo[] MvWindowTmp = new MultiviewInfo[4];
+        /// <summary>
+        /// Twenty preset slots, index 0 to 19. Every slot starts with all fields zero until
+        /// something is stored.
+        /// </summary>
+        MultiviewPresetInfo[] MvPreset = new MultiviewPresetInfo[20];
+        /// <summary>
+        /// VW is a struct field, so VW.row = 2 changes the form's own value directly, while passing
+        /// VW to a method hands over a copy. Constructing it with new leaves every member zero.
+        /// </summary>
+        VideoWallInfo VW = new VideoWallInfo();
+        /// <summary>
+        /// Never constructed here. As a struct field it still starts with every member zero, so
+        /// anything read before a value is assigned comes back as 0.
+        /// </summary>
+        DeviceInfo dev;
+        #region File Transmission Var
+        /// <summary>
+        /// Null until assigned, so check it before reading Length or indexing.
+        /// </summary>
+        public byte[] data;
+        #endregion
+
+        #region Application
+        private ComboBox ComSel;
+        /// <summary>
+        /// DataReceived on SerialPort is raised on a secondary thread. Any control update from that
+        /// event has to be marshalled with Invoke or BeginInvoke.
+        /// </summary>
+        private SerialPort MySerialPort;
+        /// <summary>
+        /// Timer here resolves to System.Windows.Forms.Timer, the only imported namespace defining
+        /// that name. Its Tick runs on the UI thread, so handlers may touch controls, but a slow
+        /// handler freezes the window while it runs.
+        /// </summary>
+        private Timer switcherAutoRun;
+        private RichTextBox SendText;
+        private RadioButton ASCIIMode;
+        private RadioButton HexMode;
+        private CheckBox CR;
+        private GroupBox G_Send;
+        private CheckBox AutoChecksum;
+        private GroupBox G_TextTest;
+        private Panel File_Panel;
+        private Label label7;
+        private Label FilePath_L;
+        private Label label8;
+        private Label FileSize;
+        private Button TestStart;
+        private ProgressBar SendBar;
+        private RadioButton ReceivePort;
+        private RadioButton Transmission;
+        private CheckBox FIleTestMode;
+        private Label Test_Info;
+        private Label label6;
+        private Button Abort;
+        private Timer ComPortDetect;
+        private PictureBox PIC_OPEN;
+        private PictureBox PIC_CLOSE;
+        private Label label1;
+        private Label PortStatus;
+        private PictureBox PIC_LoadFile;
+        private OpenFileDialog OpenFile;
+        private PictureBox PIC_Send;
+        private MB.Controls.ColorSlider switchBar;
+        private Timer GetDeviceStatusTimer;
+        /// <summary>
+        /// DoWork runs on a thread-pool thread, so it must not touch controls directly.
+        /// ProgressChanged and RunWorkerCompleted return to the UI thread when the worker is
+        /// started from it.
+        /// </summary>
+        private BackgroundWorker InfoBackWork;
+        private Button RST_tx_all;
+        private GroupBox Reset_TX;
+        private Button RST_tx4;
+        private Button RST_tx3;
+        private Button RST_tx2;
+        private Button RST_tx1;
+        private GroupBox GB_Matrix;
+        private Panel panel1;
+        private RadioButton O1I4;
+        private RadioButton O1I3;
+        private RadioButton O1I2;
+        private RadioButton O1I1;
+        private Label label5;
+        private Label label4;
+        private Label label3;
+        private Label label2;
+        private Panel panel2;
+        private RadioButton O2I4;
+        private RadioButton O2I3;
+        private RadioButton O2I2;
+        private RadioButton O2I1;
+        private Panel panel4;
+        private RadioButton O4I4;
+        private RadioButton O4I3;
+        private RadioButton O4I2;
+        private RadioButton O4I1;
+        private Panel panel3;
+        private RadioButton O3I4;
+        private RadioButton O3I3;
+        private RadioButton O3I2;
+        private RadioButton O3I1;
+        private TabControl tabControl1;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private GroupBox GroupVW_Display;
+        private RadioButton VW_Mode_RX4;
+        private RadioButton VW_Mode_RX3;
+        private RadioButton VW_Mode_RX2;
+        private RadioButton VW_Mode_RX1;
+        private RadioButton VW_Mode_Off;
+        private Panel VW_Panel;
+        private RadioButton VW4;
+        private RadioButton VW3;
+        private RadioButton VW2;
+        private RadioButton VW1;
+        private TextBox TB_Rect_HS;
+        private TextBox TB_Rect_VS;
+        private TextBox TB_Rect_Width;
+        private TextBox TB_Rect_Height;
+        private Label LB_Rect_HS;
+        private Label LB_Rect_VS;
+        private Label LB_Rect_Height;
+        private Label LB_Rect_Width;
+        private Button vw_set1;
+        private TabPage tabPage3;
+        private GroupBox groupBox3;
+        private GroupBox GB_Matrix_RES;
+        private ComboBox RES_Output4;
+        private ComboBox RES_Output3;
+        private ComboBox RES_Output2;
+        private ComboBox RES_Output1;
+        private Label label12;
+        private Label label13;
+        private Label label11;
+        private Label label10;
+        private PictureBox PIP_2X2;
+        private PictureBox PIP_1_3_B;
+        private PictureBox PIP_1_3_L;
+        private PictureBox PIP_1_3_U;
+        private TabPage tabPage4;
+        private TabPage tabPage5;
+        private TabPage tabPage6;
+        private TabPage tabPage7;
+        private ColorDialog colorDialog1;
+        private TabControl Tab_Monitor;
+        private TabPage tab_RangeError;
+        private GroupBox groupBox9;
+        private Label Text_RE_YMin;
+        private MB.Controls.ColorSlider Silder_RE_YMin;
+        private Label label16;
+        private Label Text_RE_YMax;
+        private MB.Controls.ColorSlider Silder_RE_YMax;
+        private Label RE_YMax;
+        private RadioButton RB_RE_Off;
+        private RadioButton RB_RE_On;
+        private Label label14;
+        private GroupBox groupBox12;
+        private Label Text_RE_BlinkTimer;
+        private MB.Controls.ColorSlider Silder_RE_BlinkTimer;
+        private Label label25;
+        private RadioButton RB_RE_Blink_Off;
+        private RadioButton RB_RE_Blink_On;
+        private GroupBox groupBox10;
+        private Label Text_RE_CMin;
+        private MB.Controls.ColorSlider Silder_RE_CMin;
+        private Label label17;
+        private Label Text_RE_CMax;
+        private MB.Controls.ColorSlider Silder_RE_CMax;
+        private Label label19;
+        private RadioButton RB_RE_C_Off;
+        private RadioButton RB_RE_C_On;
+        private Label label20;
+        private GroupBox groupBox11;
+        private Label Text_RE_ColorR;
+        private MB.Controls.ColorSlider Silder_RE_ColorR;
+        private Label label24;
+        private Label Text_RE_ColorB;
+        private MB.Controls.ColorSlider Silder_RE_ColorB;
+        private Label label18;
+        private Label Text_RE_ColorG;
+        private MB.Controls.ColorSlider Silder_RE_ColorG;
+        private Label label22;
+        private TabPage tabFocusAssit;
+        private GroupBox groupBox15;
+        private RadioButton RB_Focus_EdgeOnly;
+        private RadioButton RB_Focus_MonoEdge;
+        private RadioButton RB_Focus_VideoEdge;
+        private GroupBox groupBox14;
+        private ComboBox Focus_Intensity;
+        private Label label15;
+        private RadioButton RB_Focus_Off;
+        private RadioButton RB_Focus_On;
+        private GroupBox groupBox13;
+        private Button FA_ColorSelect;
+        private Label FA_EdgeColorDemo;
+        private Label Text_FocusThreshold;
+        private MB.Controls.ColorSlider FocusSliderThreshold;
+        private Label label23;
+        private TabPage tabMarker;
+        private TabPage tabBuleOnly;
+        private GroupBox groupBox16;
+        private RadioButton RB_Bule_Off;
+        private RadioButton RB_Bule_Mono;
+        private RadioButton RB_Bule_Only;
+        private ComboBox CB_MarkerNum;
+        private Label label21;
+        private Label Text_MarkerThickness;
+        private MB.Controls.ColorSlider MarkerThickness;
+        private Label label28;
+        private ComboBox CB_Marker_Mode;
+        private Label label26;
+        private Label label27;
+        private GroupBox groupBox17;
+        private Label Text_MarkerColor;
+        private Button BN_MarkerColor;
+        private GroupBox groupBox18;
+        private RadioButton RB_Marker_Off;
+        private RadioButton RB_Marker_On;
+        private GroupBox groupBox19;
+        private Label label32;
+        private Label label31;
+        private Label label30;
+        private Label label29;
+        private TextBox TB_Marker_H;
+        private TextBox TB_Marker_W;
+        private TextBox TB_Marker_VS;
+        private TextBox TB_Marker_HS;
+        private Button BN_Marker_Set;
+        private TabControl tabGraphic;
+        private TabPage tabCursor;
+        private TabPage tabLabel;
+        private Label label34;
+        private Label MouseY;
+        private Label label33;
+        private Label MouseX;
+        private Panel MousePanel;
+        private Timer autoMouseTimer;
+        private Button BN_Auto;
+        private Label label35;
+        private ComboBox CB_Cursor_Output_Res;
+        private GroupBox groupBox20;
+        private RadioButton RB_Cursor_Off;
+        private RadioButton RB_Cursor_On;
+        private Label label36;
+        private Panel panel5;
+        private RadioButton OAI4;
+        private RadioButton OAI3;
+        private RadioButton OAI2;
+        private RadioButton OAI1;
+        private TextBox TB_FINETUNE_R;
+        private TextBox TB_FINETUNE_L;
+        private TextBox TB_FINETUNE_B;
+        private TextBox TB_FINETUNE_T;
+        private TextBox TB_DIVS;
+        private TextBox TB_DIVV;
+        private TextBox TB_DIVH;
+        private Label label43;
+        private Label label42;
+        private Label label41;
+        private Label label40;
+        private Label label39;
+        private Label label38;
+        private Label label37;
+        private GroupBox GB_Matrix_Audio;
+        private Label label44;
+        private Label label45;
+        private Label label46;
+        private Label label47;
+        private ComboBox CB_Audio_Tx4;
+        private ComboBox CB_Audio_Tx3;
+        private ComboBox CB_Audio_Tx2;
+        private ComboBox CB_Audio_Tx1;
+        private PictureBox VW2x2;
+        private PictureBox VW1x4;
+        private PictureBox VW1x3;
+        private PictureBox VW1x2;
+        private PictureBox VW4x1;
+        private PictureBox VW3x1;
+        private PictureBox VW2x1;
+        private ComboBox CB_VW_Src;
+        private PictureBox PIP_1_3_R;
+        private GroupBox groupBox22;
+        private Button mv_apply;
+        private TextBox mv_x;
+        private RadioButton mv4;
+        private TextBox mv_y;
+        private RadioButton mv3;
+        private TextBox mv_w;
+        private RadioButton mv2;
+        private TextBox mv_h;
+        private RadioButton mv1;
+        private Label label48;
+        private Label label49;
+        private Label label50;
+        private Label label51;
+        private GroupBox WindowsLayerControl;
+        private Label label52;
+        private Label label53;
+        private PictureBox Layer1;
+        private PictureBox Layer4;
+        private PictureBox Layer2;
+        private PictureBox Layer3;
+        private GroupBox groupBox23;
+        private RadioButton dev_videowall;
+        private RadioButton dev_multiview;
+        private RadioButton dev_matrix;
+        private CheckBox OAMute;
+        private CheckBox O4Mute;
+        private CheckBox O2Mute;
+        private CheckBox O3Mute;
+        private CheckBox O1Mute;
+        private TabPage tabPage8;
+        private GroupBox groupBox8;
+        private Label label54;
+        private Label label55;
+        private Label label56;
+        private Label label57;
+        private ComboBox EDID_RX4;
+        private ComboBox EDID_RX3;
+        private ComboBox EDID_RX2;
+        private ComboBox EDID_RX1;
+        private GroupBox groupBox24;
+        private Button UserEDID;
+        private TextBox EDIDFilePath;
+        private Label EDIDFile_L;
+        private Label label61;
+        private ComboBox CB_UserEDID;
+        private Button LoadEDID;
+        private Button BN_FactoryReset;
+        private Panel mvPanel;
+        private ComboBox mv_preset_list;
+        private Button mv_set;
+        private GroupBox groupBox25;
+        private Button BN_BorderColor;
+        private Label Text_BorderColor;
+        private Button MV_CUSTOM1;
+        private Button MX_updatePreset;
+        private CheckBox OA1Fixed;
+        private CheckBox OA4Fixed;
+        private CheckBox OA3Fixed;
+        private CheckBox OA2Fixed;
+        private CheckBox S4Mute;
+        private CheckBox S2Mute;
+        private CheckBox S3Mute;
+        private CheckBox S1Mute;
+        private Label T_MxBrThickness;
+        private MB.Controls.ColorSlider S_MxBrThickness;
+        private Label label59;
+        private GroupBox groupBox26;
+        private ComboBox mx4_srcSel;
+        private ComboBox mx3_srcSel;
+        private ComboBox mx2_srcSel;
+        private Label label63;
+        private Label label62;
+        private Label label60;
+        private Label label58;
+        private ComboBox mx1_srcSel;
+        private CheckBox mv_borderEnable;
+        private Button VW_update;
+        private Panel mv_control;
+        private IContainer components;
+        private TabControl tabSwitcher;
+        private TabPage SwitcherCtrl;
+        private TabPage USK;
+        private Button SW_Auto;
+        private GroupBox groupBox6;
+        private Button PVW_CH4;
+        private Button PVW_CH3;
+        private Button PVW_CH2;
+        private Button PVW_CH1;
+        private GroupBox groupBox5;
+        private Button PGM_CH4;
+        private Button PGM_CH3;
+        private Button PGM_CH2;
+        private Button PGM_CH1;
+        private Button SW_Cut;
+        private GroupBox groupBox28;
+        private Button SW_TransWIPE;
+        private Button SW_TransMIX;
+        private NumericUpDown AutoTime;
+        private Label textAutoTime;
+        private GroupBox groupBox30;
+        private Button SW_USK_AIR;
+        private Button SW_Key;
+        private GroupBox groupBox29;
+        private Button KEY_CH4;
+        private Button KEY_CH3;
+        private Button KEY_CH2;
+        private Button KEY_CH1;
+        private TabPage DSK;
+        private GroupBox groupBox31;
+        private Button LKEY_CH4;
+        private Button LKEY_CH3;
+        private Button LKEY_CH2;
+        private Button LKEY_CH1;
+        private MB.Controls.ColorSlider LKEY_DownLimitBar;
+        private MB.Controls.ColorSlider LKEY_UpLimitBar;
+        private GroupBox groupBox32;
+        private Label LumaKeyTolerance_U;
+        private Label LumaKeyTolerance_D;
+        private Label label64;
+        private CheckBox LKEY_EnablePVW;
+        private CheckBox LKEY_EnablePGM;
+        private CheckBox LKEY_EnableAll;
+        private TabPage SW_WIPE;
+        private PictureBox P_WIPE1;
+        private GroupBox groupBox33;
+        private PictureBox P_WIPE24;
+        private PictureBox P_WIPE23;
+        private PictureBox P_WIPE22;
+        private PictureBox P_WIPE21;
+        private PictureBox P_WIPE20;
+        private PictureBox P_WIPE19;
+        private PictureBox P_WIPE18;
+        private PictureBox P_WIPE17;
+        private PictureBox P_WIPE16;
+        private PictureBox P_WIPE8;
+        private PictureBox P_WIPE15;
+        private PictureBox P_WIPE14;
+        private PictureBox P_WIPE13;
+        private PictureBox P_WIPE12;
+        private PictureBox P_WIPE11;
+        private PictureBox P_WIPE10;
+        private PictureBox P_WIPE9;
+        private PictureBox P_WIPE7;
+        private PictureBox P_WIPE6;
+        private PictureBox P_WIPE5;
+        private PictureBox P_WIPE4;
+        private PictureBox P_WIPE3;
+        private PictureBox P_WIPE2;
+        private PictureBox P_WIPE27;
+        private PictureBox P_WIPE26;
+        private PictureBox P_WIPE25;
+        private RadioButton R_WIPE3;
+        private RadioButton R_WIPE2;
+        private RadioButton R_WIPE1;
+        private RadioButton R_WIPE27;
+        private RadioButton R_WIPE26;
+        private RadioButton R_WIPE25;
+        private RadioButton R_WIPE24;
+        private RadioButton R_WIPE23;
+        private RadioButton R_WIPE22;
+        private RadioButton R_WIPE21;
+        private RadioButton R_WIPE20;
+        private RadioButton R_WIPE19;
+        private RadioButton R_WIPE18;
+        private RadioButton R_WIPE17;
+        private RadioButton R_WIPE16;
+        private RadioButton R_WIPE15;
+        private RadioButton R_WIPE14;
+        private RadioButton R_WIPE13;
+        private RadioButton R_WIPE12;
+        private RadioButton R_WIPE11;
+        private RadioButton R_WIPE10;
+        private RadioButton R_WIPE9;
+        private RadioButton R_WIPE8;
+        private RadioButton R_WIPE7;
+        private RadioButton R_WIPE6;
+        private RadioButton R_WIPE5;
+        private RadioButton R_WIPE4;
+        private Label PatternSoftnessValue;
+        private Label label65;
+        private MB.Controls.ColorSlider PatternSoftnessBar;
+        private Button PatternSoftnessReset;
+        private Button SW_VIDEO;
+        private Button switcherMode;
+        private ComboBox MX_TYPE_OUT3;
+        private Label label66;
+        #endregion
+        private PictureBox KEY_HUE;
+        private Button button2;
+        private MB.Controls.ColorSlider CS_KeyAngle;
+        private MB.Controls.ColorSlider CS_KeyHue;
+        private RadioButton RB_BlueKey;
+        private RadioButton RB_GreenKey;
+        private ComboBox MX_TYPE_OUT1;
+        private Label label67;
+        private ComboBox MX_TYPE_OUT2;
+        private Label label68;
+        private ComboBox MX_TYPE_OUT4;
+        private Label label69;
+        private GroupBox groupBox34;
+        private Label label71;
+        private Label DSK_PGM_Value;
+        private MB.Controls.ColorSlider DSK_PGM_Level;
+        private MB.Controls.ColorSlider DSK_PVW_Level;
+        private Label DSK_PVW_Value;
+        private Label label70;
+        private Label label73;
+        private Label label72;
+        private TabPage TabCrop;
+        private MB.Controls.ColorSlider CropSilder;
+        private ComboBox CropSrcSize;
+        private TextBox Crop_H;
+        private TextBox Crop_W;
+        private TextBox Crop_Y;
+        private TextBox Crop_X;
+        private MB.Controls.ColorSlider CropSilder3;
+        private ComboBox CHROMA_RES;
+        private ComboBox PGM_RES;
+
+        private Timer CropTimer;
+        private CheckBox CB_PIP_MODE;
+
+        private Panel VW_UserPos;
+        private Label label75;
+        private GroupBox groupBox36;
+        private Button BN_Version;
+        private Label Text_FR;
+        private GroupBox groupBox37;
+        private Button BN_IP_Read;
+        private RadioButton StaticMode;
+        private RadioButton DHCP;
+        private Label Mask_L;
+        private IPAddressControlLib.IPAddressControl Mask;
+        private Label Gateway_L;
+        private IPAddressControlLib.IPAddressControl Gateway;
+        private Label IP_L;
+        private IPAddressControlLib.IPAddressControl IPAddress;
+        private Button BN_IP_Write;
+        private Button VW_UD;
+        private Panel vw_control;
+        private Label EP_VR;
+        private GroupBox GB_macAddress;
+        private TextBox D_MAC6;
+        private Button MAC_Read;
+        private TextBox D_MAC1;
+        private TextBox D_MAC5;
+        private TextBox D_MAC2;
+        private TextBox D_MAC4;
+        private TextBox D_MAC3;
+        private ComboBox DigitalPath;
+        private Label label76;
+        private GroupBox groupBox7;
+        private ComboBox CB_HDCP_TX;
+        private RadioButton HDCP_On_2;
+        private RadioButton HDCP_Off;
+        private RadioButton HDCP_On;
+        private RadioButton HDCP_Follow;
+        private GroupBox groupBox1;
+        private GroupBox groupBox2;
+        private ComboBox RES_Output_mv;
+        private GroupBox groupBox27;
+        private ComboBox DigitalPath_mv;
+        private Label label74;
+        private CheckBox Mute_mv;
+        private ComboBox CB_Audio_Mv;
+        private RichTextBox RercieveText;
+        private GroupBox groupBox35;
+        private ComboBox DigitalPath_vw;
+        private Label label77;
+        private CheckBox Mute_vw;
+        private ComboBox CB_Audio_VW;
+        private GroupBox GB_VideoAdjust;
+        private PictureBox Zoom_ADD;
+        private Label label80;
+        private Label label79;
+        private Label label78;
+        private PictureBox VS_DOWN;
+        private PictureBox VS_UP;
+        private PictureBox HS_RIGHT;
+        private PictureBox HS_LEFT;
+        private PictureBox Zoom_SUB;
+        private PictureBox VZoom_SUB;
+        private PictureBox VZoom_ADD;
+        private Label label9;
+        private Button button1;
+        private PictureBox PIP_2_2;
+        private GroupBox groupBox4;
+        private ComboBox RES_Output_vw;
+        private Label label81;
+    }
+}
