@@ -5,7 +5,6 @@ using System.Text;
 using System.IO.Ports;
 using System.Threading;
 using Microsoft.Win32;
-using Common.Model;
 
 namespace SerialCom
 {

@@ -7,8 +7,6 @@ using System.Threading;
 using System.IO.Ports;
 using System.ComponentModel;
 using MB;
-using MB.Crosspoint;
-using SystemSpace;
 
 namespace SerialCom
 {

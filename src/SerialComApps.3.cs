@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Media;
-using ConnectorTool;
 using IPAddressControlLib;
 using Microsoft.Win32;
 using System.Net.Sockets;

@@ -2,15 +2,16 @@ using System;
 using System.IO;
 using System.IO.Ports;
 using System.ComponentModel;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
-using ConnectorTool;
 
 namespace SerialCom
 {
     public partial class SerialComApps : Form
     {
         private DrawWall drawWall, drawMv;
-        private SerialConnector m_Port;         // Port connector
+        private COM_Base m_Port;              // Port connector
         /// <summary>
         /// Stored as object, so each element must be cast back to its control type before use. A
         /// cast to the wrong type throws InvalidCastException.
@@ -842,5 +843,90 @@ namespace SerialCom
         private GroupBox groupBox4;
         private ComboBox RES_Output_vw;
         private Label label81;
+            public SerialComApps()
+        {
+            InitializeComponent();
+            m_Port = new COM_Base();
+        }
+
+        #region Port
+        private void SerialComApps_Load(object sender, EventArgs e)
+        {
+            m_BaudRate = 115200;
+            m_Parity = (int)Parity.None;
+            m_DataBits = 8;
+            ComPortDetect_Tick(sender, e);
+            ComPortDetect.Start();
+        }
+
+        /// <summary>
+        /// Keeps the port list equal to the serial ports present, keeping the selection.
+        /// </summary>
+        private void ComPortDetect_Tick(object sender, EventArgs e)
+        {
+            string[] ports = SerialPort.GetPortNames();
+            Array.Sort(ports);
+            if (ports.SequenceEqual(ComSel.Items.Cast<string>()))
+                return;
+            object selected = ComSel.SelectedItem;
+            ComSel.Items.Clear();
+            ComSel.Items.AddRange(ports);
+            if (selected != null && ComSel.Items.Contains(selected))
+                ComSel.SelectedItem = selected;
+        }
+
+        private void PIC_OPEN_Click(object sender, EventArgs e)
+        {
+            if (ComSel.SelectedItem == null)
+            {
+                PortStatus.Text = "No port selected";
+                return;
+            }
+            UartIsOpen = m_Port.InitCom(ComSel.SelectedItem.ToString(), m_BaudRate, (Parity)m_Parity, m_DataBits, StopBits.One) == 0;
+            PortStatus.Text = UartIsOpen ? "OPEN" : "Open failed";
+        }
+
+        private void PIC_CLOSE_Click(object sender, EventArgs e)
+        {
+            m_Port.ClosePort();
+            UartIsOpen = false;
+            PortStatus.Text = "CLOSED";
+        }
+
+        private void SerialComApps_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            m_Port.ClosePort();
+        }
+
+        /// <summary>
+        /// Sends one command line (SET NAME values, GET NAME) and returns the device's answer without
+        /// its line end; null when the port is closed, nothing came back or the device said ERR, and
+        /// PortStatus shows which.
+        /// </summary>
+        private string SendCommand(string command)
+        {
+            if (!UartIsOpen)
+            {
+                PortStatus.Text = "Port not open";
+                return null;
+            }
+            byte[] answer = new byte[0];
+            RercieveText.AppendText("> " + command + "\n");
+            if (m_Port.SendData(Encoding.ASCII.GetBytes(command + "\r"), 1000) != 0
+                || m_Port.ReceivePressSensorData(ref answer, 1000) != 0 || answer.Length == 0 || answer[answer.Length - 1] != '\r')
+            {
+                PortStatus.Text = "No answer";
+                return null;
+            }
+            string reply = Encoding.ASCII.GetString(answer).TrimEnd('\r');
+            RercieveText.AppendText("< " + reply + "\n");
+            if (reply == "ERR")
+            {
+                PortStatus.Text = "ERR: " + command;
+                return null;
+            }
+            return reply;
+        }
+        #endregion
     }
 }

@@ -6,17 +6,7 @@ using System.IO.Ports;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
-using ConnectorTool.POST_DATA;
-using ConnectorTool.GET_SETTING;
-using ConnectorTool.PutCommand;
-using ConnectorTool.GetCommand;
-using HWB_TEST;
 using IPAddressControlLib;
-using ConnectorTool;
-using ConnectorTool.POST_Moomba;
-using ConnectorTool.UDP_DeCode;
-using DorviTec.Util;
-using ColorSlider;
 namespace SerialCom
 {
     public partial class SerialComApps : Form

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SerialCom;
+using Xunit;
+
+namespace SerialComApps.Tests
+{
+    /// <summary>
+    /// Starts the device stand-in on a pty and the form on a UI thread of its own; tests drive the
+    /// form's controls the way a user does and read what the device received.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public const string PortPath = "/dev/ttyUSB7";
+        private readonly Process device;
+        private readonly List<string> log = new List<string>();
+        private readonly Thread ui;
+        public SerialCom.SerialComApps Form;
+
+        public App()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root);
+            device = Process.Start(new ProcessStartInfo("python3", "-u " + Path.Combine(root, "stubs", "device.py") + " " + PortPath)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            device.OutputDataReceived += (s, e) => { if (e.Data != null) lock (log) log.Add(e.Data); };
+            device.BeginOutputReadLine();
+            while (!File.Exists(PortPath))
+                Thread.Sleep(50);
+
+            ManualResetEvent shown = new ManualResetEvent(false);
+            ui = new Thread(() =>
+            {
+                Form = new SerialCom.SerialComApps();
+                Form.Shown += (s, e) => shown.Set();
+                Application.Run(Form);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            shown.WaitOne();
+        }
+
+        public void Dispose()
+        {
+            Form.Invoke((Action)Form.Close);
+            ui.Join(5000);
+            device.Kill();
+            device.WaitForExit();
+        }
+
+        /// <summary>Runs code on the form's thread.</summary>
+        public T Ui<T>(Func<T> f) { return (T)Form.Invoke(f); }
+        public void Ui(Action a) { Form.Invoke(a); }
+
+        public T Get<T>(string name) where T : Control { return Ui(() => (T)Form.Controls.Find(name, true).Single()); }
+        public string Text(string name) { return Ui(() => Form.Controls.Find(name, true).Single().Text); }
+
+        private void Raise(object target, string method, EventArgs e)
+        {
+            Ui(() => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e }));
+        }
+
+        public void Click(string name) { Raise(Get<Control>(name), "OnClick", EventArgs.Empty); }
+
+        public void Choose(string name, int index)
+        {
+            ComboBox box = Get<ComboBox>(name);
+            Ui(() => box.SelectedIndex = index);
+            Raise(box, "OnSelectionChangeCommitted", EventArgs.Empty);
+        }
+
+        /// <summary>Moves a slider to a value as a drag does, then lets the mouse go.</summary>
+        public void Slide(string name, int value, bool release = true)
+        {
+            MB.Controls.ColorSlider slider = Get<MB.Controls.ColorSlider>(name);
+            Ui(() => slider.Value = value);
+            Raise(slider, "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbTrack, value));
+            if (release)
+                Raise(slider, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        }
+
+        /// <summary>Calls one of the form's own methods or handlers by name.</summary>
+        public object Call(string method, params object[] args)
+        {
+            return Ui(() => typeof(SerialCom.SerialComApps).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args));
+        }
+
+        public object Field(string name)
+        {
+            return Ui(() => typeof(SerialCom.SerialComApps).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form));
+        }
+
+        /// <summary>Opens the stand-in's port through the port list and the OPEN button.</summary>
+        public void Open()
+        {
+            Call("ComPortDetect_Tick", null, EventArgs.Empty);
+            ComboBox ports = Get<ComboBox>("ComSel");
+            Ui(() => ports.SelectedItem = PortPath);
+            Click("PIC_OPEN");
+            Assert.Equal("OPEN", Text("PortStatus"));
+            Clear();
+        }
+
+        public void Clear() { lock (log) log.Clear(); }
+
+        /// <summary>The command lines the device has received since the last Clear.</summary>
+        public string[] Received()
+        {
+            Thread.Sleep(100);
+            lock (log) return log.Select(l => l.Substring(0, l.IndexOf(" -> "))).ToArray();
+        }
+    }
+
+    [CollectionDefinition("device")]
+    public class DeviceCollection : ICollectionFixture<App> { }
+}
