@@ -36,9 +36,6 @@ namespace SerialCom
         private void Cursor_Enable_Click(object sender, EventArgs e) { }
         private void BN_Auto_Click(object sender, EventArgs e) { }
         private void MousePanel_MouseMove(object sender, MouseEventArgs e) { }
-        private void BN_FactoryReset_Click(object sender, EventArgs e) { }
-        private void CB_HDCP_TX_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void HDCP_Mode_Click(object sender, EventArgs e) { }
         private void switcherAutoRun_Tick(object sender, EventArgs e) { }
         private void PIC_Send_Click(object sender, EventArgs e) { }
         private void File_Panel_DragDrop(object sender, DragEventArgs e) { }
@@ -46,7 +43,6 @@ namespace SerialCom
         private void PIC_LoadFile_Click(object sender, EventArgs e) { }
         private void Abort_Click(object sender, EventArgs e) { }
         private void TestStart_Click(object sender, EventArgs e) { }
-        private void GetDeviceStatusTimer_Tick(object sender, EventArgs e) { }
         private void InfoBackWork_DoWork(object sender, DoWorkEventArgs e) { }
         private void InfoBackWork_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
         private void InfoBackWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
@@ -55,13 +51,6 @@ namespace SerialCom
         private void RST_tx3_Click(object sender, EventArgs e) { }
         private void RST_tx2_Click(object sender, EventArgs e) { }
         private void RST_tx1_Click(object sender, EventArgs e) { }
-        private void portMute_Click(object sender, EventArgs e) { }
-        private void portMapping_Click(object sender, EventArgs e) { }
-        private void button1_Click_2(object sender, EventArgs e) { }
-        private void DigitalPath_SelectionChangeCommitted(object sender, EventArgs e) { }
-        private void OA1Fixed_Click(object sender, EventArgs e) { }
-        private void Audio_Output_SelectionChangeCommitted(object sender, EventArgs e) { }
-        private void RES_Output_SelectionChangeCommitted(object sender, EventArgs e) { }
         private void Mute_mv_Click(object sender, EventArgs e) { }
         private void CB_Audio_Mv_SelectionChangeCommitted(object sender, EventArgs e) { }
         private void DigitalPath_mv_SelectionChangeCommitted(object sender, EventArgs e) { }
@@ -77,13 +66,7 @@ namespace SerialCom
         private void mv_preset_list_SelectionChangeCommitted(object sender, EventArgs e) { }
         private void mv_set_Click(object sender, EventArgs e) { }
         private void mv_apply_Click(object sender, EventArgs e) { }
-        private void MAC_Read_Click(object sender, EventArgs e) { }
-        private void BN_IP_Write_Click(object sender, EventArgs e) { }
-        private void BN_IP_Read_Click(object sender, EventArgs e) { }
-        private void DHCP_Click(object sender, EventArgs e) { }
-        private void BN_Version_Click(object sender, EventArgs e) { }
         private void autoMouseTimer_Tick(object sender, EventArgs e) { }
-        private void device_Mode_Click(object sender, EventArgs e) { }
         private void CropTimer_Tick(object sender, EventArgs e) { }
         private void SerialComApps_KeyPress(object sender, KeyPressEventArgs e) { }
         private void Video_Adjustment_Click(object sender, EventArgs e) { }
@@ -96,9 +79,6 @@ namespace SerialCom
         private void CB_VW_Src_SelectionChangeCommitted(object sender, EventArgs e) { }
         private void vw_set1_Click(object sender, EventArgs e) { }
         private void Btn_ViewTV_Click(object sender, EventArgs e) { }
-        private void LoadEDID_Click(object sender, EventArgs e) { }
-        private void UserEDID_Click(object sender, EventArgs e) { }
-        private void LearnEDID_SelectionChangeCommitted(object sender, EventArgs e) { }
         private void MX_TYPE_OUT3_SelectedIndexChanged(object sender, EventArgs e) { }
         private void switcherMode_Click(object sender, EventArgs e) { }
         private void transitionModeSelect(object sender, EventArgs e) { }

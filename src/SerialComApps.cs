@@ -884,12 +884,14 @@ namespace SerialCom
             }
             UartIsOpen = m_Port.InitCom(ComSel.SelectedItem.ToString(), m_BaudRate, (Parity)m_Parity, m_DataBits, StopBits.One) == 0;
             PortStatus.Text = UartIsOpen ? "OPEN" : "Open failed";
+            GetDeviceStatusTimer.Enabled = UartIsOpen;
         }
 
         private void PIC_CLOSE_Click(object sender, EventArgs e)
         {
             m_Port.ClosePort();
             UartIsOpen = false;
+            GetDeviceStatusTimer.Stop();
             PortStatus.Text = "CLOSED";
         }
 
@@ -926,6 +928,300 @@ namespace SerialCom
                 return null;
             }
             return reply;
+        }
+
+        /// <summary>
+        /// Reads NAME back from the device and returns its values; null when it cannot be read, and
+        /// PortStatus says why.
+        /// </summary>
+        private string[] GetValues(string name)
+        {
+            string reply = SendCommand("GET " + name);
+            if (reply == null)
+                return null;
+            string[] parts = reply.Split(' ');
+            if (parts[0] != name || parts.Length < 2)
+            {
+                PortStatus.Text = "Bad answer: " + reply;
+                return null;
+            }
+            return parts.Skip(1).ToArray();
+        }
+
+        /// <summary>
+        /// Reads a single number back from the device; -1 when it cannot be read.
+        /// </summary>
+        private int GetNumber(string name)
+        {
+            string[] values = GetValues(name);
+            int number;
+            return values != null && int.TryParse(values[0], out number) && number >= 0 ? number : -1;
+        }
+
+        /// <summary>
+        /// Shows the list entry the device holds under NAME; returns its index, or -1.
+        /// </summary>
+        private int ShowIndex(ComboBox box, string name)
+        {
+            int index = GetNumber(name);
+            if (index < 0 || index >= box.Items.Count)
+                return -1;
+            box.SelectedIndex = index;
+            return index;
+        }
+
+        private void ShowCheck(CheckBox box, string name)
+        {
+            int value = GetNumber(name);
+            if (value >= 0)
+                box.Checked = value == 1;
+        }
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// The output or input number a control's name ends with (RES_Output3 gives 3).
+        /// </summary>
+        private static int LastDigit(object sender)
+        {
+            string name = ((Control)sender).Name;
+            return name[name.Length - 1] - '0';
+        }
+
+        /// <summary>
+        /// The 1-based entry a selector list has chosen; 0 when nothing is chosen, and PortStatus
+        /// asks for it.
+        /// </summary>
+        private int Chosen(ComboBox box, string what)
+        {
+            if (box.SelectedIndex < 0)
+                PortStatus.Text = "Choose " + what;
+            return box.SelectedIndex + 1;
+        }
+        #endregion
+
+        #region Matrix
+        private void device_Mode_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET MODE " + Array.IndexOf(new object[] { dev_matrix, dev_multiview, dev_videowall }, sender));
+        }
+
+        /// <summary>
+        /// O(out)I(in) routes input (in) to output (out); OAI(in) routes it to every output.
+        /// </summary>
+        private void portMapping_Click(object sender, EventArgs e)
+        {
+            string name = ((Control)sender).Name;
+            int input = LastDigit(sender);
+            for (int output = 1; output <= 4; output++)
+            {
+                if (name[1] != 'A' && name[1] - '0' != output)
+                    continue;
+                if (SendCommand("SET ROUTE" + output + " " + input) != null)
+                    Find<RadioButton>("O" + output + "I" + input).Checked = true;
+            }
+        }
+
+        /// <summary>
+        /// O(n)Mute mutes an output's video, OAMute all four; S(n)Mute mutes an output's audio.
+        /// </summary>
+        private void portMute_Click(object sender, EventArgs e)
+        {
+            CheckBox box = (CheckBox)sender;
+            string value = box.Checked ? " 1" : " 0";
+            if (box == OAMute)
+            {
+                for (int output = 1; output <= 4; output++)
+                    if (SendCommand("SET MUTE" + output + value) != null)
+                        Find<CheckBox>("O" + output + "Mute").Checked = box.Checked;
+            }
+            else
+                SendCommand("SET " + (box.Name[0] == 'S' ? "AMUTE" : "MUTE") + box.Name[1] + value);
+        }
+
+        private void OA1Fixed_Click(object sender, EventArgs e)
+        {
+            CheckBox box = (CheckBox)sender;
+            SendCommand("SET AFIXED" + box.Name[2] + (box.Checked ? " 1" : " 0"));
+        }
+
+        private void RES_Output_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            int output = LastDigit(sender);
+            Matrix[output].resolution = (byte)((ComboBox)sender).SelectedIndex;
+            SendCommand("SET RES" + output + " " + Matrix[output].resolution);
+        }
+
+        private void Audio_Output_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SendCommand("SET AUDIO" + LastDigit(sender) + " " + ((ComboBox)sender).SelectedIndex);
+        }
+
+        /// <summary>
+        /// DigitalPath, DigitalPath_mv and DigitalPath_vw: the output that feeds SPDIF/stereo in
+        /// each device mode.
+        /// </summary>
+        private void DigitalPath_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SendCommand("SET " + ((Control)sender).Name.ToUpper() + " " + ((ComboBox)sender).SelectedIndex);
+        }
+
+        private void button1_Click_2(object sender, EventArgs e)
+        {
+            ReadMatrix();
+        }
+
+        private void GetDeviceStatusTimer_Tick(object sender, EventArgs e)
+        {
+            ReadMatrix();
+        }
+
+        /// <summary>
+        /// Reads the Matrix tab's settings back from the device, keeps them in Matrix[] and shows them.
+        /// </summary>
+        private void ReadMatrix()
+        {
+            for (int output = 1; output <= 4; output++)
+            {
+                int input = GetNumber("ROUTE" + output);
+                if (input >= 1 && input <= 4)
+                    Find<RadioButton>("O" + output + "I" + input).Checked = true;
+                ShowCheck(Find<CheckBox>("O" + output + "Mute"), "MUTE" + output);
+                ShowCheck(Find<CheckBox>("S" + output + "Mute"), "AMUTE" + output);
+                ShowCheck(Find<CheckBox>("OA" + output + "Fixed"), "AFIXED" + output);
+                int resolution = ShowIndex(Find<ComboBox>("RES_Output" + output), "RES" + output);
+                if (resolution >= 0)
+                    Matrix[output].resolution = (byte)resolution;
+                ShowIndex(Find<ComboBox>("CB_Audio_Tx" + output), "AUDIO" + output);
+            }
+            ShowIndex(DigitalPath, "DIGITALPATH");
+        }
+        #endregion
+
+        #region EDID
+        private void LearnEDID_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SendCommand("SET EDID" + LastDigit(sender) + " " + ((ComboBox)sender).SelectedIndex);
+        }
+
+        private void LoadEDID_Click(object sender, EventArgs e)
+        {
+            if (OpenFile.ShowDialog() == DialogResult.OK)
+                EDIDFilePath.Text = OpenFile.FileName;
+        }
+
+        /// <summary>
+        /// Sends the EDID file's bytes, as hex, to the user slot CB_UserEDID chooses.
+        /// </summary>
+        private void UserEDID_Click(object sender, EventArgs e)
+        {
+            byte[] edid;
+            try
+            {
+                edid = File.ReadAllBytes(EDIDFilePath.Text);
+            }
+            catch (Exception)
+            {
+                PortStatus.Text = EDIDFilePath.Text == "" ? "No EDID file" : "Cannot read EDID file";
+                return;
+            }
+            int slot = Chosen(CB_UserEDID, "a user EDID");
+            if (slot > 0)
+                SendCommand("SET USEREDID" + slot + " " + BitConverter.ToString(edid).Replace("-", ""));
+        }
+        #endregion
+
+        #region System
+        private void BN_Version_Click(object sender, EventArgs e)
+        {
+            string[] mb = GetValues("VERSION_MB");
+            if (mb != null)
+                Text_FR.Text = "MB : " + mb[0];
+            string[] rx = GetValues("VERSION_RX");
+            if (rx != null)
+                EP_VR.Text = "RX : " + rx[0];
+        }
+
+        private RadioButton[] HdcpModes
+        {
+            get { return new RadioButton[] { HDCP_Follow, HDCP_Off, HDCP_On, HDCP_On_2 }; }
+        }
+
+        private void CB_HDCP_TX_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            HdcpModes[Matrix[CB_HDCP_TX.SelectedIndex + 1].hdcpMode].Checked = true;
+        }
+
+        private void HDCP_Mode_Click(object sender, EventArgs e)
+        {
+            int output = Chosen(CB_HDCP_TX, "an output");
+            if (output == 0)
+                return;
+            Matrix[output].hdcpMode = (UInt32)Array.IndexOf(HdcpModes, sender);
+            SendCommand("SET HDCP" + output + " " + Matrix[output].hdcpMode);
+        }
+
+        private void BN_FactoryReset_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET FACTORYRESET 1");
+        }
+
+        private void BN_IP_Read_Click(object sender, EventArgs e)
+        {
+            string[] ip = GetValues("IP"), mask = GetValues("MASK"), gateway = GetValues("GATEWAY");
+            if (ip != null)
+                IPAddress.Text = ip[0];
+            if (mask != null)
+                Mask.Text = mask[0];
+            if (gateway != null)
+                Gateway.Text = gateway[0];
+            int dhcp = GetNumber("DHCP");
+            if (dhcp >= 0)
+                ShowDhcp(dhcp == 1);
+        }
+
+        private void BN_IP_Write_Click(object sender, EventArgs e)
+        {
+            foreach (Control box in new Control[] { IPAddress, Mask, Gateway })
+            {
+                System.Net.IPAddress address;
+                if (box.Text.Split('.').Length != 4 || !System.Net.IPAddress.TryParse(box.Text, out address))
+                {
+                    PortStatus.Text = "Bad address: " + box.Text;
+                    return;
+                }
+            }
+            SendCommand("SET IP " + IPAddress.Text);
+            SendCommand("SET MASK " + Mask.Text);
+            SendCommand("SET GATEWAY " + Gateway.Text);
+        }
+
+        private void DHCP_Click(object sender, EventArgs e)
+        {
+            if (SendCommand("SET DHCP " + (sender == DHCP ? 1 : 0)) != null)
+                ShowDhcp(sender == DHCP);
+        }
+
+        /// <summary>
+        /// Checks the DHCP or Static radio; the address boxes can be edited only for Static.
+        /// </summary>
+        private void ShowDhcp(bool dhcp)
+        {
+            DHCP.Checked = dhcp;
+            StaticMode.Checked = !dhcp;
+            IPAddress.ReadOnly = Mask.ReadOnly = Gateway.ReadOnly = dhcp;
+        }
+
+        private void MAC_Read_Click(object sender, EventArgs e)
+        {
+            string[] mac = GetValues("MAC");
+            if (mac == null || mac.Length != 6)
+                return;
+            for (int i = 0; i < 6; i++)
+                Find<TextBox>("D_MAC" + (i + 1)).Text = mac[i];
         }
         #endregion
     }

@@ -61,7 +61,7 @@ def main():
                 raw, pending = pending.split(b"\r", 1)
                 line = raw.decode("ascii", "replace").strip("\n")
                 reply = answer(values, line)
-                time.sleep(0.02)  # the program drops input that arrives while it is still writing
+                time.sleep(0.005)  # the program drops input that arrives while it is still writing
                 os.write(master, reply.encode("ascii") + b"\r\n")
                 print("%s -> %s" % (line, reply), flush=True)
     finally:

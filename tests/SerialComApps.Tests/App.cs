@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using SerialCom;
 using Xunit;
 
@@ -57,6 +58,7 @@ namespace SerialComApps.Tests
             ui.Join(5000);
             device.Kill();
             device.WaitForExit();
+            File.Delete(PortPath);
         }
 
         /// <summary>Runs code on the form's thread.</summary>
@@ -109,6 +111,7 @@ namespace SerialComApps.Tests
             Ui(() => ports.SelectedItem = PortPath);
             Click("PIC_OPEN");
             Assert.Equal("OPEN", Text("PortStatus"));
+            Ui(() => ((Timer)Field("GetDeviceStatusTimer")).Stop());
             Clear();
         }
 
