@@ -37,20 +37,6 @@ namespace SerialCom
         private void BN_Auto_Click(object sender, EventArgs e) { }
         private void MousePanel_MouseMove(object sender, MouseEventArgs e) { }
         private void switcherAutoRun_Tick(object sender, EventArgs e) { }
-        private void PIC_Send_Click(object sender, EventArgs e) { }
-        private void File_Panel_DragDrop(object sender, DragEventArgs e) { }
-        private void File_Panel_DragEnter(object sender, DragEventArgs e) { }
-        private void PIC_LoadFile_Click(object sender, EventArgs e) { }
-        private void Abort_Click(object sender, EventArgs e) { }
-        private void TestStart_Click(object sender, EventArgs e) { }
-        private void InfoBackWork_DoWork(object sender, DoWorkEventArgs e) { }
-        private void InfoBackWork_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
-        private void InfoBackWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
-        private void RST_tx_all_Click(object sender, EventArgs e) { }
-        private void RST_tx4_Click(object sender, EventArgs e) { }
-        private void RST_tx3_Click(object sender, EventArgs e) { }
-        private void RST_tx2_Click(object sender, EventArgs e) { }
-        private void RST_tx1_Click(object sender, EventArgs e) { }
         private void Mute_mv_Click(object sender, EventArgs e) { }
         private void CB_Audio_Mv_SelectionChangeCommitted(object sender, EventArgs e) { }
         private void DigitalPath_mv_SelectionChangeCommitted(object sender, EventArgs e) { }
@@ -68,7 +54,6 @@ namespace SerialCom
         private void mv_apply_Click(object sender, EventArgs e) { }
         private void autoMouseTimer_Tick(object sender, EventArgs e) { }
         private void CropTimer_Tick(object sender, EventArgs e) { }
-        private void SerialComApps_KeyPress(object sender, KeyPressEventArgs e) { }
         private void Video_Adjustment_Click(object sender, EventArgs e) { }
         private void VW_UD_Click(object sender, EventArgs e) { }
         private void VW_DefaultMode_Click(object sender, EventArgs e) { }

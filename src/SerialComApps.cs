@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.IO.Ports;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -1222,6 +1224,209 @@ namespace SerialCom
                 return;
             for (int i = 0; i < 6; i++)
                 Find<TextBox>("D_MAC" + (i + 1)).Text = mac[i];
+        }
+        #endregion
+
+        #region Engineering
+        /// <summary>
+        /// Ctrl+E opens the engineering area to the right of the tabs (received text, Send, Test,
+        /// Reset TX) and closes it again; every other key passes through.
+        /// </summary>
+        private void SerialComApps_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != (char)5)
+                return;
+            e.Handled = true;
+            bool open = !G_Send.Visible;
+            if (open)
+            {
+                int left = ClientSize.Width, width = File_Panel.Right + 8;
+                Reset_TX.Location = new Point(left, tabControl1.Top);
+                RercieveText.Bounds = new Rectangle(left, Reset_TX.Bottom + 6, width, 120);
+                G_Send.Bounds = new Rectangle(left, RercieveText.Bottom + 6, width, SendText.Bottom + 8);
+                G_TextTest.Bounds = new Rectangle(left, G_Send.Bottom + 6, width, File_Panel.Bottom + 8);
+            }
+            ClientSize = new Size(open ? G_Send.Right + 8 : Reset_TX.Left, ClientSize.Height);
+            RercieveText.Visible = G_Send.Visible = G_TextTest.Visible = open;
+        }
+
+        /// <summary>
+        /// Sends SendText as ASCII or as hex byte pairs, with a checksum byte (low byte of the sum)
+        /// and a carriage return when chosen, and shows the answer as characters or hex.
+        /// </summary>
+        private void PIC_Send_Click(object sender, EventArgs e)
+        {
+            List<byte> bytes = new List<byte>();
+            if (HexMode.Checked)
+            {
+                string hex = string.Concat(SendText.Text.Where(c => !char.IsWhiteSpace(c)));
+                if (hex.Length % 2 != 0 || !hex.All(Uri.IsHexDigit))
+                {
+                    PortStatus.Text = "Not hex: " + SendText.Text;
+                    return;
+                }
+                for (int i = 0; i < hex.Length; i += 2)
+                    bytes.Add(Convert.ToByte(hex.Substring(i, 2), 16));
+            }
+            else
+                bytes.AddRange(Encoding.ASCII.GetBytes(SendText.Text));
+            if (AutoChecksum.Checked)
+                bytes.Add((byte)bytes.Sum(b => b));
+            if (CR.Checked)
+                bytes.Add((byte)'\r');
+            if (!UartIsOpen)
+            {
+                PortStatus.Text = "Port not open";
+                return;
+            }
+            m_Port.OutputFormat = HexMode.Checked ? EnumOutputFormat.Hex : EnumOutputFormat.Char;
+            byte[] answer = bytes.ToArray();
+            RercieveText.AppendText("> " + m_Port.OutputLog(answer) + "\n");
+            if (m_Port.SndAndRec(ref answer, 1000) != 0)
+            {
+                PortStatus.Text = "No answer";
+                return;
+            }
+            RercieveText.AppendText("< " + m_Port.OutputLog(answer) + "\n");
+        }
+
+        private void PIC_LoadFile_Click(object sender, EventArgs e)
+        {
+            if (OpenFile.ShowDialog() == DialogResult.OK)
+                LoadTestFile(OpenFile.FileName);
+        }
+
+        private void File_Panel_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+                e.Effect = DragDropEffects.Copy;
+        }
+
+        private void File_Panel_DragDrop(object sender, DragEventArgs e)
+        {
+            LoadTestFile(((string[])e.Data.GetData(DataFormats.FileDrop))[0]);
+        }
+
+        private void LoadTestFile(string path)
+        {
+            try
+            {
+                data = File.ReadAllBytes(path);
+            }
+            catch (Exception)
+            {
+                Test_Info.Text = "Cannot read " + path;
+                return;
+            }
+            FileLength = data.Length;
+            FilePath_L.Text = path;
+            FileSize.Text = FileLength + " bytes";
+        }
+
+        private void TestStart_Click(object sender, EventArgs e)
+        {
+            if (!FIleTestMode.Checked)
+                Test_Info.Text = "Test not enabled";
+            else if (data == null)
+                Test_Info.Text = "No file loaded";
+            else if (!UartIsOpen)
+                Test_Info.Text = "Port not open";
+            else if (!InfoBackWork.IsBusy)
+            {
+                GetDeviceStatusTimer.Stop();
+                ReceiveNum = 0;
+                FileTaskReceiveFlag = ReceivePort.Checked;
+                SendBar.Value = 0;
+                Test_Info.Text = FileTaskReceiveFlag ? "Receiving..." : "Sending...";
+                InfoBackWork.RunWorkerAsync();
+            }
+        }
+
+        private void Abort_Click(object sender, EventArgs e)
+        {
+            InfoBackWork.CancelAsync();
+        }
+
+        /// <summary>
+        /// Runs the file test off the UI thread: sends the loaded file in chunks, or reads until
+        /// FileLength bytes have come and compares them with it.
+        /// </summary>
+        private void InfoBackWork_DoWork(object sender, DoWorkEventArgs e)
+        {
+            const int chunk = 256;
+            if (!FileTaskReceiveFlag)
+            {
+                for (int sent = 0; sent < FileLength; sent += chunk)
+                {
+                    if (InfoBackWork.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
+                    m_Port.m_SerialPort.Write(data, sent, Math.Min(chunk, FileLength - sent));
+                    InfoBackWork.ReportProgress((int)((long)Math.Min(sent + chunk, FileLength) * 100 / FileLength));
+                }
+                e.Result = FileLength + " bytes sent";
+                return;
+            }
+            byte[] received = new byte[FileLength];
+            while (ReceiveNum < FileLength)
+            {
+                if (InfoBackWork.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                byte[] part = new byte[0];
+                m_Port.ReceiveData(ref part, FileLength - ReceiveNum, 500);
+                Array.Copy(part, 0, received, ReceiveNum, part.Length);
+                ReceiveNum += part.Length;
+                InfoBackWork.ReportProgress((int)((long)ReceiveNum * 100 / FileLength));
+            }
+            e.Result = ReceiveNum + " bytes received, " + (received.SequenceEqual(data) ? "match" : "do not match");
+        }
+
+        private void InfoBackWork_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            SendBar.Value = e.ProgressPercentage;
+        }
+
+        private void InfoBackWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            FileTaskReceiveFlag = false;
+            Test_Info.Text = e.Cancelled ? "Aborted" : e.Error != null ? e.Error.Message : (string)e.Result;
+            GetDeviceStatusTimer.Enabled = UartIsOpen;
+        }
+
+        private void RST_tx1_Click(object sender, EventArgs e)
+        {
+            ResetTx(1);
+        }
+
+        private void RST_tx2_Click(object sender, EventArgs e)
+        {
+            ResetTx(2);
+        }
+
+        private void RST_tx3_Click(object sender, EventArgs e)
+        {
+            ResetTx(3);
+        }
+
+        private void RST_tx4_Click(object sender, EventArgs e)
+        {
+            ResetTx(4);
+        }
+
+        private void RST_tx_all_Click(object sender, EventArgs e)
+        {
+            ResetTx(1, 2, 3, 4);
+        }
+
+        private void ResetTx(params int[] outputs)
+        {
+            foreach (int output in outputs)
+                SendCommand("SET RESETTX" + output + " 1");
         }
         #endregion
     }

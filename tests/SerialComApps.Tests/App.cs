@@ -75,6 +75,16 @@ namespace SerialComApps.Tests
 
         public void Click(string name) { Raise(Get<Control>(name), "OnClick", EventArgs.Empty); }
 
+        public void Raise(string name, string method, EventArgs e) { Raise(name == null ? Form : Get<Control>(name), method, e); }
+
+        /// <summary>Waits until a control's text satisfies the condition, or gives up after 10 s.</summary>
+        public string WaitFor(string name, Func<string, bool> condition)
+        {
+            for (int i = 0; i < 200 && !condition(Text(name)); i++)
+                Thread.Sleep(50);
+            return Text(name);
+        }
+
         public void Choose(string name, int index)
         {
             ComboBox box = Get<ComboBox>(name);
@@ -117,10 +127,14 @@ namespace SerialComApps.Tests
 
         public void Clear() { lock (log) log.Clear(); }
 
-        /// <summary>The command lines the device has received since the last Clear.</summary>
+        /// <summary>The command lines the device has received since the last Clear, once it has gone quiet.</summary>
         public string[] Received()
         {
-            Thread.Sleep(100);
+            for (int count = -1; count != log.Count; )
+            {
+                count = log.Count;
+                Thread.Sleep(150);
+            }
             lock (log) return log.Select(l => l.Substring(0, l.IndexOf(" -> "))).ToArray();
         }
     }
