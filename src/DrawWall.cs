@@ -542,6 +542,7 @@ namespace SerialCom
                 }
             }
             canChange = false;
+            base.OnMouseUp(e);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

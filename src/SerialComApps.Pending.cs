@@ -37,33 +37,8 @@ namespace SerialCom
         private void BN_Auto_Click(object sender, EventArgs e) { }
         private void MousePanel_MouseMove(object sender, MouseEventArgs e) { }
         private void switcherAutoRun_Tick(object sender, EventArgs e) { }
-        private void Mute_mv_Click(object sender, EventArgs e) { }
-        private void CB_Audio_Mv_SelectionChangeCommitted(object sender, EventArgs e) { }
-        private void DigitalPath_mv_SelectionChangeCommitted(object sender, EventArgs e) { }
-        private void mv_recallPreset_Click(object sender, EventArgs e) { }
-        private void PIP_mode_Click(object sender, EventArgs e) { }
-        private void mv_sourceSelect_SelectionChangeCommitted(object sender, EventArgs e) { }
-        private void MvWindowSelect_Click(object sender, EventArgs e) { }
-        private void mv_borderEnable_Click(object sender, EventArgs e) { }
-        private void button1_Click(object sender, EventArgs e) { }
-        private void S_MxBrThickness_Scroll(object sender, ScrollEventArgs e) { }
-        private void S_MxBrThickness_MouseUp(object sender, MouseEventArgs e) { }
-        private void MX_updatePreset_Click(object sender, EventArgs e) { }
-        private void mv_preset_list_SelectionChangeCommitted(object sender, EventArgs e) { }
-        private void mv_set_Click(object sender, EventArgs e) { }
-        private void mv_apply_Click(object sender, EventArgs e) { }
         private void autoMouseTimer_Tick(object sender, EventArgs e) { }
         private void CropTimer_Tick(object sender, EventArgs e) { }
-        private void Video_Adjustment_Click(object sender, EventArgs e) { }
-        private void VW_UD_Click(object sender, EventArgs e) { }
-        private void VW_DefaultMode_Click(object sender, EventArgs e) { }
-        private void VW_Mode_RX_Click(object sender, EventArgs e) { }
-        private void VW_Mode_Click(object sender, EventArgs e) { }
-        private void VW_update_Click(object sender, EventArgs e) { }
-        private void VW_Panel_MouseUp(object sender, MouseEventArgs e) { }
-        private void CB_VW_Src_SelectionChangeCommitted(object sender, EventArgs e) { }
-        private void vw_set1_Click(object sender, EventArgs e) { }
-        private void Btn_ViewTV_Click(object sender, EventArgs e) { }
         private void MX_TYPE_OUT3_SelectedIndexChanged(object sender, EventArgs e) { }
         private void switcherMode_Click(object sender, EventArgs e) { }
         private void transitionModeSelect(object sender, EventArgs e) { }
@@ -91,6 +66,5 @@ namespace SerialCom
         private void CropSilder_Scroll(object sender, ScrollEventArgs e) { }
         private void Silder_RE_YMin_Scroll(object sender, ScrollEventArgs e) { }
         private void Silder_RE_YMin_MouseUp(object sender, MouseEventArgs e) { }
-        private void drawMv_Mouseup(object sender, MouseEventArgs e) { }
     }
 }

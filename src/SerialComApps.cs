@@ -857,6 +857,13 @@ namespace SerialCom
             m_BaudRate = 115200;
             m_Parity = (int)Parity.None;
             m_DataBits = 8;
+            drawWall = new DrawWall(0, 0, VW_Panel.ClientSize.Width, VW_Panel.ClientSize.Height, 1);
+            drawWall.MouseUp += VW_Panel_MouseUp;
+            VW_Panel.Controls.Add(drawWall);
+            drawMv = new DrawWall(0, 0, groupBox22.Width, groupBox22.Top - mv_preset_list.Bottom - 10, 1);
+            drawMv.Location = new Point(groupBox22.Left, mv_preset_list.Bottom + 5);
+            drawMv.MouseUp += drawMv_Mouseup;
+            mvPanel.Controls.Add(drawMv);
             ComPortDetect_Tick(sender, e);
             ComPortDetect.Start();
         }
@@ -1427,6 +1434,317 @@ namespace SerialCom
         {
             foreach (int output in outputs)
                 SendCommand("SET RESETTX" + output + " 1");
+        }
+        #endregion
+
+        #region Multiview and Video Wall
+        /// <summary>
+        /// Reads the numbers typed in the boxes (0 to 65535); null when one is empty or not a
+        /// number, and PortStatus says which.
+        /// </summary>
+        private int[] ReadBoxes(params TextBox[] boxes)
+        {
+            int[] values = new int[boxes.Length];
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                ushort value;
+                if (!ushort.TryParse(boxes[i].Text, out value))
+                {
+                    PortStatus.Text = "Not a number: " + boxes[i].Name;
+                    return null;
+                }
+                values[i] = value;
+            }
+            return values;
+        }
+
+        private void SendRect(string name, Rectangle rect)
+        {
+            SendCommand("SET " + name + " " + rect.X + " " + rect.Y + " " + rect.Width + " " + rect.Height);
+        }
+
+        /// <summary>
+        /// Reads a rectangle (x y w h) back from the device; null when it cannot be read.
+        /// </summary>
+        private Rectangle? GetRect(string name)
+        {
+            string[] values = GetValues(name);
+            int[] n = new int[4];
+            if (values == null || values.Length != 4 || !values.Select((v, i) => int.TryParse(v, out n[i])).All(ok => ok))
+                return null;
+            return new Rectangle(n[0], n[1], n[2], n[3]);
+        }
+
+        /// <summary>
+        /// Shows the focused output's rectangle of the wall in the text boxes and keeps it in VW.
+        /// </summary>
+        private void ShowWallRect()
+        {
+            Rectangle rect = drawWall.getFoucsLayout();
+            VW.proj_hst = (UInt16)rect.X;
+            VW.proj_vst = (UInt16)rect.Y;
+            VW.proj_width = (UInt16)rect.Width;
+            VW.proj_height = (UInt16)rect.Height;
+            TB_Rect_HS.Text = rect.X.ToString();
+            TB_Rect_VS.Text = rect.Y.ToString();
+            TB_Rect_Width.Text = rect.Width.ToString();
+            TB_Rect_Height.Text = rect.Height.ToString();
+        }
+
+        /// <summary>
+        /// Shows the focused multiview window in the text boxes and keeps it in MvWindow[].
+        /// </summary>
+        private void ShowMvWindow()
+        {
+            int window = drawMv.getFocus();
+            Rectangle rect = drawMv.getFoucsLayout();
+            MvWindow[window].windowID = (byte)window;
+            MvWindow[window].x = (UInt16)rect.X;
+            MvWindow[window].y = (UInt16)rect.Y;
+            MvWindow[window].w = (UInt16)rect.Width;
+            MvWindow[window].h = (UInt16)rect.Height;
+            mv_x.Text = rect.X.ToString();
+            mv_y.Text = rect.Y.ToString();
+            mv_w.Text = rect.Width.ToString();
+            mv_h.Text = rect.Height.ToString();
+        }
+
+        private void VW_Panel_MouseUp(object sender, MouseEventArgs e)
+        {
+            ShowWallRect();
+        }
+
+        private void drawMv_Mouseup(object sender, MouseEventArgs e)
+        {
+            ShowMvWindow();
+        }
+
+        private void VW_Mode_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET VWINPUT 0");
+        }
+
+        private void VW_Mode_RX_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET VWINPUT " + LastDigit(sender));
+        }
+
+        private void CB_VW_Src_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SendCommand("SET VWINPUT " + (CB_VW_Src.SelectedIndex + 1));
+        }
+
+        /// <summary>
+        /// VW(rows)x(columns): lays the wall out in rows and columns and sends each output's part.
+        /// </summary>
+        private void VW_DefaultMode_Click(object sender, EventArgs e)
+        {
+            string name = ((Control)sender).Name;
+            VW.row = (byte)(name[2] - '0');
+            VW.column = (byte)(name[4] - '0');
+            drawWall.rePaint(VW.row, VW.column, 1);
+            SendWall(VW.row, VW.column);
+        }
+
+        private void VW_UD_Click(object sender, EventArgs e)
+        {
+            SendWall(0, 0);
+        }
+
+        /// <summary>
+        /// Sends the wall's rows and columns (0 0 for the user's own rectangles) and each output's
+        /// rectangle as drawWall holds it.
+        /// </summary>
+        private void SendWall(int rows, int columns)
+        {
+            SendCommand("SET VWLAYOUT " + rows + " " + columns);
+            Rectangle[] rects = drawWall.getLayout(0);
+            for (int output = 1; output <= 4; output++)
+                SendRect("VWRECT" + output, rects[output - 1]);
+            ShowWallRect();
+        }
+
+        private void Btn_ViewTV_Click(object sender, EventArgs e)
+        {
+            drawWall.setFocus(LastDigit(sender) - 1);
+            ShowWallRect();
+        }
+
+        private void vw_set1_Click(object sender, EventArgs e)
+        {
+            int[] v = ReadBoxes(TB_Rect_HS, TB_Rect_VS, TB_Rect_Width, TB_Rect_Height);
+            if (v == null)
+                return;
+            drawWall.setFoucsLayout(v[0], v[1], v[2], v[3]);
+            ShowWallRect();
+            SendRect("VWRECT" + (drawWall.getFocus() + 1), drawWall.getFoucsLayout());
+        }
+
+        private void VW_update_Click(object sender, EventArgs e)
+        {
+            int input = GetNumber("VWINPUT");
+            if (input >= 0 && input <= 4)
+                (input == 0 ? VW_Mode_Off : Find<RadioButton>("VW_Mode_RX" + input)).Checked = true;
+            string[] layout = GetValues("VWLAYOUT");
+            if (layout != null && layout.Length == 2)
+            {
+                byte.TryParse(layout[0], out VW.row);
+                byte.TryParse(layout[1], out VW.column);
+            }
+            for (int output = 1; output <= 4; output++)
+            {
+                Rectangle? rect = GetRect("VWRECT" + output);
+                if (rect != null)
+                    drawWall.setSpecifyLayout(rect.Value.X, rect.Value.Y, rect.Value.Width, rect.Value.Height, output - 1);
+            }
+            ShowWallRect();
+        }
+
+        /// <summary>
+        /// Zoom_ADD/SUB and VZoom_ADD/SUB grow or shrink the focused output's part of the picture,
+        /// HS_LEFT/RIGHT and VS_UP/DOWN shift it, a step at a time.
+        /// </summary>
+        private void Video_Adjustment_Click(object sender, EventArgs e)
+        {
+            const int step = 8;
+            Rectangle rect = drawWall.getFoucsLayout();
+            if (sender == Zoom_ADD || sender == Zoom_SUB)
+                rect.Width = Math.Max(step, rect.Width + (sender == Zoom_ADD ? step : -step));
+            else if (sender == VZoom_ADD || sender == VZoom_SUB)
+                rect.Height = Math.Max(step, rect.Height + (sender == VZoom_ADD ? step : -step));
+            else if (sender == HS_LEFT || sender == HS_RIGHT)
+                rect.X = Math.Max(0, rect.X + (sender == HS_RIGHT ? step : -step));
+            else
+                rect.Y = Math.Max(0, rect.Y + (sender == VS_DOWN ? step : -step));
+            drawWall.setFoucsLayout(rect.X, rect.Y, rect.Width, rect.Height);
+            ShowWallRect();
+            SendRect("VWRECT" + (drawWall.getFocus() + 1), rect);
+        }
+
+        private void PIP_mode_Click(object sender, EventArgs e)
+        {
+            multiviewMode = (byte)Array.IndexOf(new object[] { PIP_2X2, PIP_1_3_R, PIP_1_3_L, PIP_1_3_U, PIP_1_3_B, PIP_2_2 }, sender);
+            SendCommand("SET MVLAYOUT " + multiviewMode);
+        }
+
+        private void MX_updatePreset_Click(object sender, EventArgs e)
+        {
+            int layout = GetNumber("MVLAYOUT");
+            if (layout >= 0)
+                multiviewMode = (byte)layout;
+            for (int window = 1; window <= 4; window++)
+            {
+                Rectangle? rect = GetRect("MVWIN" + window);
+                if (rect != null)
+                    drawMv.setSpecifyLayout(rect.Value.X, rect.Value.Y, rect.Value.Width, rect.Value.Height, window - 1);
+                ShowIndex(Find<ComboBox>("mx" + window + "_srcSel"), "MVSRC" + window);
+            }
+            ShowMvWindow();
+        }
+
+        private void MvWindowSelect_Click(object sender, EventArgs e)
+        {
+            drawMv.setFocus(LastDigit(sender) - 1);
+            ShowMvWindow();
+        }
+
+        private void mv_apply_Click(object sender, EventArgs e)
+        {
+            int[] v = ReadBoxes(mv_x, mv_y, mv_w, mv_h);
+            if (v == null)
+                return;
+            drawMv.setFoucsLayout(v[0], v[1], v[2], v[3]);
+            ShowMvWindow();
+            SendRect("MVWIN" + (drawMv.getFocus() + 1), drawMv.getFoucsLayout());
+        }
+
+        /// <summary>
+        /// Stores the current windows as the preset mv_preset_list chooses (four entries a preset).
+        /// </summary>
+        private void mv_set_Click(object sender, EventArgs e)
+        {
+            int preset = Chosen(mv_preset_list, "a preset") - 1;
+            for (int i = 0; preset >= 0 && i < 4; i++)
+            {
+                MvPreset[preset * 4 + i].windowID = MvWindow[i].windowID;
+                MvPreset[preset * 4 + i].x = MvWindow[i].x;
+                MvPreset[preset * 4 + i].y = MvWindow[i].y;
+                MvPreset[preset * 4 + i].w = MvWindow[i].w;
+                MvPreset[preset * 4 + i].h = MvWindow[i].h;
+            }
+        }
+
+        private void mv_preset_list_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            int preset = mv_preset_list.SelectedIndex;
+            for (int i = 0; i < 4; i++)
+                drawMv.setSpecifyLayout(MvPreset[preset * 4 + i].x, MvPreset[preset * 4 + i].y, MvPreset[preset * 4 + i].w, MvPreset[preset * 4 + i].h, i);
+            ShowMvWindow();
+        }
+
+        private void mv_recallPreset_Click(object sender, EventArgs e)
+        {
+            multiviewMode = 6;
+            SendCommand("SET MVLAYOUT " + multiviewMode);
+        }
+
+        private void mv_sourceSelect_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SendCommand("SET MVSRC" + ((Control)sender).Name[2] + " " + ((ComboBox)sender).SelectedIndex);
+        }
+
+        private void mv_borderEnable_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET MVBORDER " + (mv_borderEnable.Checked ? 1 : 0));
+        }
+
+        private void S_MxBrThickness_Scroll(object sender, ScrollEventArgs e)
+        {
+            T_MxBrThickness.Text = S_MxBrThickness.Value.ToString();
+        }
+
+        private void S_MxBrThickness_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET MVBORDERWIDTH " + S_MxBrThickness.Value);
+        }
+
+        /// <summary>
+        /// Picks a colour with colorDialog1, shows it beside the button and sends it as R G B.
+        /// </summary>
+        private bool PickColor(Label sample, string name)
+        {
+            if (colorDialog1.ShowDialog() != DialogResult.OK)
+                return false;
+            sample.BackColor = colorDialog1.Color;
+            return SendCommand("SET " + name + " " + colorDialog1.Color.R + " " + colorDialog1.Color.G + " " + colorDialog1.Color.B) != null;
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            PickColor(Text_BorderColor, "MVBORDERCOLOR");
+        }
+
+        private void CB_Audio_Mv_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            if (sender == CB_Audio_Mv)
+                dev.AudioMV = (byte)CB_Audio_Mv.SelectedIndex;
+            else
+                dev.AudioVW = (byte)CB_Audio_VW.SelectedIndex;
+            SendCommand("SET AUDIO_" + (sender == CB_Audio_Mv ? "MV " + dev.AudioMV : "VW " + dev.AudioVW));
+        }
+
+        private void Mute_mv_Click(object sender, EventArgs e)
+        {
+            CheckBox box = (CheckBox)sender;
+            SendCommand("SET AMUTE_" + (box == Mute_mv ? "MV" : "VW") + (box.Checked ? " 1" : " 0"));
+        }
+
+        /// <summary>
+        /// RES_Output_mv and RES_Output_vw: the output resolution in multiview and video wall mode.
+        /// </summary>
+        private void DigitalPath_mv_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SendCommand("SET RES_" + (sender == RES_Output_mv ? "MV " : "VW ") + ((ComboBox)sender).SelectedIndex);
         }
         #endregion
     }

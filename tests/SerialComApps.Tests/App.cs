@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -76,6 +77,37 @@ namespace SerialComApps.Tests
         public void Click(string name) { Raise(Get<Control>(name), "OnClick", EventArgs.Empty); }
 
         public void Raise(string name, string method, EventArgs e) { Raise(name == null ? Form : Get<Control>(name), method, e); }
+
+        /// <summary>
+        /// Clicks a control whose handler opens a dialog, and presses the dialog's OK button once
+        /// it is up.
+        /// </summary>
+        public void ClickThroughDialog(string name)
+        {
+            Control control = Get<Control>(name);
+            Form.BeginInvoke((Action)(() => control.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty })));
+            Form dialog = null;
+            for (int i = 0; i < 200 && dialog == null; i++)
+            {
+                Thread.Sleep(50);
+                dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible));
+            }
+            Ui(() => All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick());
+            Ui(() => 0);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>Drags with the left button from one point of a control to another.</summary>
+        public void Drag(Control control, Point from, Point to)
+        {
+            Raise(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
+            Raise(control, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
+            Raise(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+        }
 
         /// <summary>Waits until a control's text satisfies the condition, or gives up after 10 s.</summary>
         public string WaitFor(string name, Func<string, bool> condition)
