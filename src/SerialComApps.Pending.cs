@@ -36,34 +36,7 @@ namespace SerialCom
         private void Cursor_Enable_Click(object sender, EventArgs e) { }
         private void BN_Auto_Click(object sender, EventArgs e) { }
         private void MousePanel_MouseMove(object sender, MouseEventArgs e) { }
-        private void switcherAutoRun_Tick(object sender, EventArgs e) { }
         private void autoMouseTimer_Tick(object sender, EventArgs e) { }
-        private void CropTimer_Tick(object sender, EventArgs e) { }
-        private void MX_TYPE_OUT3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void switcherMode_Click(object sender, EventArgs e) { }
-        private void transitionModeSelect(object sender, EventArgs e) { }
-        private void switchKEY(object sender, EventArgs e) { }
-        private void AutoTime_ValueChanged(object sender, EventArgs e) { }
-        private void transitionTypeSelect(object sender, EventArgs e) { }
-        private void SW_Cut_Click(object sender, EventArgs e) { }
-        private void switchPVW(object sender, EventArgs e) { }
-        private void switchPGM(object sender, EventArgs e) { }
-        private void SW_Auto_Click(object sender, EventArgs e) { }
-        private void switchBar_Scroll(object sender, ScrollEventArgs e) { }
-        private void setKeyHueAndAngle(object sender, ScrollEventArgs e) { }
-        private void button2_Click(object sender, EventArgs e) { }
-        private void DSK_PGM_Level_Scroll(object sender, ScrollEventArgs e) { }
-        private void DSK_PVW_Level_Scroll(object sender, ScrollEventArgs e) { }
-        private void LKEY_Enable_Click(object sender, EventArgs e) { }
-        private void LKEY_UpLimitBar_Scroll(object sender, ScrollEventArgs e) { }
-        private void LKEY_DownLimitBar_Scroll(object sender, ScrollEventArgs e) { }
-        private void switchLumaKEY(object sender, EventArgs e) { }
-        private void PatternSoftnessReset_Click(object sender, EventArgs e) { }
-        private void PatternSoftnessBar_Scroll(object sender, ScrollEventArgs e) { }
-        private void WIPE_Pattern_Selection_Click(object sender, EventArgs e) { }
-        private void CB_PIP_MODE_Click(object sender, EventArgs e) { }
-        private void CropSilder3_Scroll(object sender, ScrollEventArgs e) { }
-        private void CropSilder_Scroll(object sender, ScrollEventArgs e) { }
         private void Silder_RE_YMin_Scroll(object sender, ScrollEventArgs e) { }
         private void Silder_RE_YMin_MouseUp(object sender, MouseEventArgs e) { }
     }

@@ -864,6 +864,7 @@ namespace SerialCom
             drawMv.Location = new Point(groupBox22.Left, mv_preset_list.Bottom + 5);
             drawMv.MouseUp += drawMv_Mouseup;
             mvPanel.Controls.Add(drawMv);
+            AutoTime_ValueChanged(sender, e);
             ComPortDetect_Tick(sender, e);
             ComPortDetect.Start();
         }
@@ -1745,6 +1746,272 @@ namespace SerialCom
         private void DigitalPath_mv_SelectionChangeCommitted(object sender, EventArgs e)
         {
             SendCommand("SET RES_" + (sender == RES_Output_mv ? "MV " : "VW ") + ((ComboBox)sender).SelectedIndex);
+        }
+        #endregion
+
+        #region Switcher
+        private Button[] PgmButtons { get { return new Button[] { PGM_CH1, PGM_CH2, PGM_CH3, PGM_CH4 }; } }
+        private Button[] PvwButtons { get { return new Button[] { PVW_CH1, PVW_CH2, PVW_CH3, PVW_CH4 }; } }
+
+        /// <summary>
+        /// Lights the pressed button of a row in its colour, and no other.
+        /// </summary>
+        private static void Light(Button[] row, object pressed, Color color)
+        {
+            foreach (Button button in row)
+                button.BackColor = button == pressed ? color : Color.Transparent;
+        }
+
+        /// <summary>
+        /// Puts input n on program (SET PGM) or preview (SET PVW) and lights its button.
+        /// </summary>
+        private void SetBus(bool program, int input)
+        {
+            if (SendCommand("SET " + (program ? "PGM " : "PVW ") + input) == null)
+                return;
+            if (program)
+                ch_PGM = (byte)input;
+            Light(program ? PgmButtons : PvwButtons, (program ? PgmButtons : PvwButtons)[input - 1], program ? Color.Red : Color.GreenYellow);
+        }
+
+        private void switchPGM(object sender, EventArgs e)
+        {
+            SetBus(true, LastDigit(sender));
+        }
+
+        private void switchPVW(object sender, EventArgs e)
+        {
+            SetBus(false, LastDigit(sender));
+        }
+
+        /// <summary>
+        /// Swaps program and preview: the preview input goes on program and the program one on preview.
+        /// </summary>
+        private void SwapBuses()
+        {
+            int program = Array.FindIndex(PgmButtons, b => b.BackColor == Color.Red) + 1;
+            int preview = Array.FindIndex(PvwButtons, b => b.BackColor == Color.GreenYellow) + 1;
+            SetBus(true, preview);
+            SetBus(false, program);
+        }
+
+        private void SW_Cut_Click(object sender, EventArgs e)
+        {
+            SwapBuses();
+        }
+
+        /// <summary>
+        /// The T-bar's end where the next transition starts: the top before the first transition,
+        /// and the other end after each one (switcherCount counts them).
+        /// </summary>
+        private int TbarStart
+        {
+            get { return switcherCount % 2 == 0 ? switchBar.Maximum : switchBar.Minimum; }
+        }
+
+        private void SW_Auto_Click(object sender, EventArgs e)
+        {
+            CurswitcherCount = 0;
+            switcherAutoRun.Start();
+        }
+
+        /// <summary>
+        /// Moves the T-bar a step every 20 ms over the AUTO time and sends its position; at the
+        /// end the buses swap.
+        /// </summary>
+        private void switcherAutoRun_Tick(object sender, EventArgs e)
+        {
+            CurswitcherCount++;
+            int start = TbarStart, end = switchBar.Maximum - start;
+            switchBar.Value = start + (end - start) * Math.Min(CurswitcherCount, switcherGap) / switcherGap;
+            SendCommand("SET TBAR " + switchBar.Value);
+            if (CurswitcherCount < switcherGap)
+                return;
+            switcherAutoRun.Stop();
+            switcherCount++;
+            SwapBuses();
+        }
+
+        /// <summary>
+        /// AutoTime is in tenths of a second; switcherGap is the number of 20 ms steps it takes.
+        /// </summary>
+        private void AutoTime_ValueChanged(object sender, EventArgs e)
+        {
+            textAutoTime.Text = (AutoTime.Value / 10).ToString("0.0") + " s";
+            switcherGap = (int)AutoTime.Value * 100 / switcherAutoRun.Interval;
+        }
+
+        private void switchBar_Scroll(object sender, ScrollEventArgs e)
+        {
+            SendCommand("SET TBAR " + switchBar.Value);
+            if (switchBar.Value != switchBar.Maximum - TbarStart)
+                return;
+            switcherCount++;
+            SwapBuses();
+        }
+
+        private void transitionTypeSelect(object sender, EventArgs e)
+        {
+            transType = sender == SW_TransWIPE;
+            if (SendCommand("SET TRANSTYPE " + (transType ? 1 : 0)) != null)
+                Light(new Button[] { SW_TransMIX, SW_TransWIPE }, sender, Color.Yellow);
+        }
+
+        /// <summary>
+        /// ON AIR puts the upstream key on air and lets VIDEO or USK KEY choose what the next
+        /// transition takes.
+        /// </summary>
+        private void transitionModeSelect(object sender, EventArgs e)
+        {
+            if (sender == SW_USK_AIR)
+            {
+                if (SendCommand("SET USKAIR " + (Enable_OnAir ? 0 : 1)) == null)
+                    return;
+                Enable_OnAir = !Enable_OnAir;
+                SW_USK_AIR.BackColor = Enable_OnAir ? Color.Red : Color.Transparent;
+                SW_VIDEO.Enabled = SW_Key.Enabled = Enable_OnAir;
+                return;
+            }
+            transKeyMode = (byte)(sender == SW_Key ? 1 : 0);
+            Enable_USKKEY = transKeyMode == 1;
+            if (SendCommand("SET TRANSKEY " + transKeyMode) != null)
+                Light(new Button[] { SW_VIDEO, SW_Key }, sender, Color.Yellow);
+        }
+
+        private void switcherMode_Click(object sender, EventArgs e)
+        {
+            if (SendCommand("SET SWITCHER " + (sw_Enable ? 0 : 1)) == null)
+                return;
+            sw_Enable = !sw_Enable;
+            switcherMode.BackColor = sw_Enable ? Color.Yellow : SystemColors.Control;
+        }
+
+        /// <summary>
+        /// MX_TYPE_OUT1..4: what each HDMI output carries.
+        /// </summary>
+        private void MX_TYPE_OUT3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SendCommand("SET OUTPATH" + LastDigit(sender) + " " + ((ComboBox)sender).SelectedIndex);
+        }
+
+        private void switchKEY(object sender, EventArgs e)
+        {
+            Matrix[0].Key_Ctrl = (byte)LastDigit(sender);
+            if (SendCommand("SET USKSRC " + Matrix[0].Key_Ctrl) != null)
+                Light(new Button[] { KEY_CH1, KEY_CH2, KEY_CH3, KEY_CH4 }, sender, Color.Cyan);
+        }
+
+        /// <summary>
+        /// Sends the chroma key: its colour (0 green, 1 blue), hue and angle.
+        /// </summary>
+        private void setKeyHueAndAngle(object sender, ScrollEventArgs e)
+        {
+            Matrix[0].KeyHue = (byte)CS_KeyHue.Value;
+            Matrix[0].Keyangle = (byte)CS_KeyAngle.Value;
+            SendCommand("SET CHROMAKEY " + (RB_BlueKey.Checked ? 1 : 0) + " " + Matrix[0].KeyHue + " " + Matrix[0].Keyangle);
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET KEYTEST 1");
+        }
+
+        private void switchLumaKEY(object sender, EventArgs e)
+        {
+            if (SendCommand("SET DSKSRC " + LastDigit(sender)) != null)
+                Light(new Button[] { LKEY_CH1, LKEY_CH2, LKEY_CH3, LKEY_CH4 }, sender, Color.Cyan);
+        }
+
+        private void LKEY_Enable_Click(object sender, EventArgs e)
+        {
+            LkeyEnable_ALL = LKEY_EnableAll.Checked;
+            LkeyEnable_PGM = LKEY_EnablePGM.Checked;
+            LkeyEnable_PVW = LKEY_EnablePVW.Checked;
+            SendCommand("SET DSKENABLE " + (LkeyEnable_ALL ? 1 : 0) + " " + (LkeyEnable_PGM ? 1 : 0) + " " + (LkeyEnable_PVW ? 1 : 0));
+        }
+
+        private void LKEY_UpLimitBar_Scroll(object sender, ScrollEventArgs e)
+        {
+            LumaKeyTolerance_U.Text = LKEY_UpLimitBar.Value.ToString();
+            SendCommand("SET DSKLIMIT " + LKEY_UpLimitBar.Value + " " + LKEY_DownLimitBar.Value);
+        }
+
+        private void LKEY_DownLimitBar_Scroll(object sender, ScrollEventArgs e)
+        {
+            LumaKeyTolerance_D.Text = LKEY_DownLimitBar.Value.ToString();
+            SendCommand("SET DSKLIMIT " + LKEY_UpLimitBar.Value + " " + LKEY_DownLimitBar.Value);
+        }
+
+        private void DSK_PGM_Level_Scroll(object sender, ScrollEventArgs e)
+        {
+            DSK_PGM_Value.Text = DSK_PGM_Level.Value * 100 / DSK_PGM_Level.Maximum + " %";
+            SendCommand("SET DSKLEVEL_PGM " + DSK_PGM_Level.Value);
+        }
+
+        private void DSK_PVW_Level_Scroll(object sender, ScrollEventArgs e)
+        {
+            DSK_PVW_Value.Text = DSK_PVW_Level.Value * 100 / DSK_PVW_Level.Maximum + " %";
+            SendCommand("SET DSKLEVEL_PVW " + DSK_PVW_Level.Value);
+        }
+
+        private void WIPE_Pattern_Selection_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET WIPE " + ((Control)sender).Name.Substring("R_WIPE".Length));
+        }
+
+        private void PatternSoftnessBar_Scroll(object sender, ScrollEventArgs e)
+        {
+            PatternSoftnessValue.Text = PatternSoftnessBar.Value.ToString();
+            SendCommand("SET WIPESOFT " + PatternSoftnessBar.Value);
+        }
+
+        private void PatternSoftnessReset_Click(object sender, EventArgs e)
+        {
+            PatternSoftnessBar.Value = 256;
+            PatternSoftnessBar_Scroll(sender, null);
+        }
+
+        /// <summary>
+        /// CropSilder sizes the crop window (percent of the 3840x2160 picture) and CropSilder3
+        /// moves it (percent of the room left); CropTimer sends it.
+        /// </summary>
+        private void CropSilder_Scroll(object sender, ScrollEventArgs e)
+        {
+            Matrix[0].CropSilder = (byte)CropSilder.Value;
+            Crop_W.Text = (3840 * CropSilder.Value / 100).ToString();
+            Crop_H.Text = (2160 * CropSilder.Value / 100).ToString();
+            CropSilder3_Scroll(sender, e);
+        }
+
+        private void CropSilder3_Scroll(object sender, ScrollEventArgs e)
+        {
+            Crop_X.Text = ((3840 - 3840 * CropSilder.Value / 100) * CropSilder3.Value / 100).ToString();
+            Crop_Y.Text = ((2160 - 2160 * CropSilder.Value / 100) * CropSilder3.Value / 100).ToString();
+            CropTimer.Start();
+        }
+
+        /// <summary>
+        /// Every 50 ms while the crop changes: sends it when it differs from the last one sent
+        /// (kept in Matrix[0]), and stops once it has settled.
+        /// </summary>
+        private void CropTimer_Tick(object sender, EventArgs e)
+        {
+            int[] v = ReadBoxes(Crop_X, Crop_Y, Crop_W, Crop_H);
+            if (v == null || (v[0] == Matrix[0].PIP_X && v[1] == Matrix[0].PIP_Y && v[2] == Matrix[0].PIP_W && v[3] == Matrix[0].PIP_H))
+            {
+                CropTimer.Stop();
+                return;
+            }
+            Matrix[0].PIP_X = (UInt16)v[0];
+            Matrix[0].PIP_Y = (UInt16)v[1];
+            Matrix[0].PIP_W = (UInt16)v[2];
+            Matrix[0].PIP_H = (UInt16)v[3];
+            SendRect("CROP", new Rectangle(v[0], v[1], v[2], v[3]));
+        }
+
+        private void CB_PIP_MODE_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET PIP " + (CB_PIP_MODE.Checked ? 1 : 0));
         }
         #endregion
     }
