@@ -2014,5 +2014,239 @@ namespace SerialCom
             SendCommand("SET PIP " + (CB_PIP_MODE.Checked ? 1 : 0));
         }
         #endregion
+
+        #region Monitor
+        private void RangeError_Enable_Click(object sender, EventArgs e)
+        {
+            bool luma = sender == RB_RE_On || sender == RB_RE_Off;
+            SendCommand("SET " + (luma ? "RANGEY " : "RANGEC ") + (sender == RB_RE_On || sender == RB_RE_C_On ? 1 : 0));
+        }
+
+        private void Silder_RE_YMax_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_YMax.Text = Silder_RE_YMax.Value.ToString();
+        }
+
+        private void Silder_RE_YMax_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET RANGEYMAX " + Silder_RE_YMax.Value);
+        }
+
+        private void Silder_RE_YMin_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_YMin.Text = Silder_RE_YMin.Value.ToString();
+        }
+
+        private void Silder_RE_YMin_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET RANGEYMIN " + Silder_RE_YMin.Value);
+        }
+
+        private void Silder_RE_CMax_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_CMax.Text = Silder_RE_CMax.Value.ToString();
+        }
+
+        private void Silder_RE_CMax_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET RANGECMAX " + Silder_RE_CMax.Value);
+        }
+
+        private void Silder_RE_CMin_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_CMin.Text = Silder_RE_CMin.Value.ToString();
+        }
+
+        private void Silder_RE_CMin_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET RANGECMIN " + Silder_RE_CMin.Value);
+        }
+
+        private void Silder_RE_ColorR_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_ColorR.Text = Silder_RE_ColorR.Value.ToString();
+        }
+
+        private void Silder_RE_ColorG_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_ColorG.Text = Silder_RE_ColorG.Value.ToString();
+        }
+
+        private void Silder_RE_ColorB_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_ColorB.Text = Silder_RE_ColorB.Value.ToString();
+        }
+
+        private void Silder_RE_Color_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET RANGECOLOR " + Silder_RE_ColorR.Value + " " + Silder_RE_ColorG.Value + " " + Silder_RE_ColorB.Value);
+        }
+
+        private void RangeError_Blink_Enable_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET RANGEBLINK " + (sender == RB_RE_Blink_On ? 1 : 0));
+        }
+
+        private void colorSlider2_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_RE_BlinkTimer.Text = Silder_RE_BlinkTimer.Value.ToString();
+        }
+
+        private void Silder_RE_BlinkTimer_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET RANGEBLINKTIME " + Silder_RE_BlinkTimer.Value);
+        }
+
+        private void Focus_Enable_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET FOCUS " + (sender == RB_Focus_On ? 1 : 0));
+        }
+
+        private void Focus_Mode_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET FOCUSMODE " + Array.IndexOf(new object[] { RB_Focus_VideoEdge, RB_Focus_MonoEdge, RB_Focus_EdgeOnly }, sender));
+        }
+
+        private void Focus_Intensity_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SendCommand("SET FOCUSLEVEL " + Focus_Intensity.SelectedIndex);
+        }
+
+        private void FocusSliderThreshold_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_FocusThreshold.Text = FocusSliderThreshold.Value.ToString();
+        }
+
+        private void FocusSliderThreshold_MouseUp(object sender, MouseEventArgs e)
+        {
+            SendCommand("SET FOCUSTHRESHOLD " + FocusSliderThreshold.Value);
+        }
+
+        private void FA_ColorSelect_Click(object sender, EventArgs e)
+        {
+            PickColor(FA_EdgeColorDemo, "FOCUSCOLOR");
+        }
+
+        private void Marker_Enable_Click(object sender, EventArgs e)
+        {
+            dev.Marker_Ctrl = (byte)(sender == RB_Marker_On ? 1 : 0);
+            SendCommand("SET MARKER " + dev.Marker_Ctrl);
+        }
+
+        /// <summary>
+        /// The marker CB_MarkerNum chooses, as the device names it (MARKERMODE0 ... 7); null when
+        /// none is chosen.
+        /// </summary>
+        private string Marker(string setting)
+        {
+            return Chosen(CB_MarkerNum, "a marker") == 0 ? null : setting + CB_MarkerNum.SelectedIndex;
+        }
+
+        private void CB_Marker_Mode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string name = Marker("MARKERMODE");
+            dev.Marker_Mode = (byte)CB_Marker_Mode.SelectedIndex;
+            if (name != null)
+                SendCommand("SET " + name + " " + dev.Marker_Mode);
+        }
+
+        private void MarkerThickness_Scroll(object sender, ScrollEventArgs e)
+        {
+            Text_MarkerThickness.Text = MarkerThickness.Value.ToString();
+        }
+
+        private void MarkerThickness_MouseUp(object sender, MouseEventArgs e)
+        {
+            string name = Marker("MARKERWIDTH");
+            if (name != null)
+                SendCommand("SET " + name + " " + MarkerThickness.Value);
+        }
+
+        private void BN_MarkerColor_Click(object sender, EventArgs e)
+        {
+            string name = Marker("MARKERCOLOR");
+            if (name != null)
+                PickColor(Text_MarkerColor, name);
+        }
+
+        private void BN_Marker_Set_Click(object sender, EventArgs e)
+        {
+            string name = Marker("MARKERRECT");
+            int[] v = name == null ? null : ReadBoxes(TB_Marker_HS, TB_Marker_VS, TB_Marker_W, TB_Marker_H);
+            if (v == null)
+                return;
+            dev.Marker_X = (UInt16)v[0];
+            dev.Marker_Y = (UInt16)v[1];
+            dev.Marker_W = (UInt16)v[2];
+            dev.Marker_H = (UInt16)v[3];
+            SendRect(name, new Rectangle(v[0], v[1], v[2], v[3]));
+        }
+
+        private void Bule_Mode_Click(object sender, EventArgs e)
+        {
+            SendCommand("SET BLUEONLY " + Array.IndexOf(new object[] { RB_Bule_Off, RB_Bule_Only, RB_Bule_Mono }, sender));
+        }
+        #endregion
+
+        #region Graphic
+        /// <summary>
+        /// The picture size of the output resolution CB_Cursor_Output_Res chooses (2160p, 1080p).
+        /// </summary>
+        private Size CursorArea
+        {
+            get { return CB_Cursor_Output_Res.SelectedIndex == 0 ? new Size(3840, 2160) : new Size(1920, 1080); }
+        }
+
+        private void Cursor_Enable_Click(object sender, EventArgs e)
+        {
+            dev.Cursor_Ctrl = (byte)(sender == RB_Cursor_On ? 1 : 0);
+            if (dev.Cursor_Ctrl == 0)
+                SendCommand("SET CURSOR 0");
+            else if (Chosen(CB_Cursor_Output_Res, "an output resolution") > 0)
+                SendCommand("SET CURSOR 1 " + CB_Cursor_Output_Res.SelectedIndex);
+        }
+
+        /// <summary>
+        /// Moves the cursor to a point of the picture and shows it in MouseX/MouseY.
+        /// </summary>
+        private void MoveCursor(int x, int y)
+        {
+            posx = x;
+            posy = y;
+            MouseX.Text = posx.ToString();
+            MouseY.Text = posy.ToString();
+            SendCommand("SET CURSORPOS " + posx + " " + posy);
+        }
+
+        /// <summary>
+        /// The pointer over the pad moves the cursor, scaled from the pad to the picture; only
+        /// while the cursor is on.
+        /// </summary>
+        private void MousePanel_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (RB_Cursor_On.Checked && !autoMouseMove)
+                MoveCursor(e.X * CursorArea.Width / MousePanel.Width, e.Y * CursorArea.Height / MousePanel.Height);
+        }
+
+        private void BN_Auto_Click(object sender, EventArgs e)
+        {
+            autoMouseMove = !autoMouseMove;
+            autoMouseTimer.Enabled = autoMouseMove;
+        }
+
+        /// <summary>
+        /// Sweeps the cursor across the picture a line at a time, a fiftieth of its width a tick.
+        /// </summary>
+        private void autoMouseTimer_Tick(object sender, EventArgs e)
+        {
+            int x = posx + CursorArea.Width / 50, y = posy;
+            if (x >= CursorArea.Width)
+            {
+                x = 0;
+                y = (posy + CursorArea.Height / 10) % CursorArea.Height;
+            }
+            MoveCursor(x, y);
+        }
+        #endregion
     }
 }
