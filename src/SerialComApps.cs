@@ -13,7 +13,7 @@ namespace SerialCom
     public partial class SerialComApps : Form
     {
         private DrawWall drawWall, drawMv;
-        private COM_Base m_Port;              // Port connector
+        private COM_Base m_Port;                // Port connector
         /// <summary>
         /// Stored as object, so each element must be cast back to its control type before use. A
         /// cast to the wrong type throws InvalidCastException.
@@ -845,7 +845,8 @@ namespace SerialCom
         private GroupBox groupBox4;
         private ComboBox RES_Output_vw;
         private Label label81;
-            public SerialComApps()
+
+        public SerialComApps()
         {
             InitializeComponent();
             m_Port = new COM_Base();

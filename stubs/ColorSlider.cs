@@ -79,18 +79,6 @@ namespace MB.Controls
                 Scroll(this, e);
         }
 
-        private static GraphicsPath Rounded(Rectangle r, Size corner)
-        {
-            GraphicsPath path = new GraphicsPath();
-            int w = Math.Max(1, Math.Min(corner.Width, r.Width)), h = Math.Max(1, Math.Min(corner.Height, r.Height));
-            path.AddArc(r.X, r.Y, w, h, 180, 90);
-            path.AddArc(r.Right - w, r.Y, w, h, 270, 90);
-            path.AddArc(r.Right - w, r.Bottom - h, w, h, 0, 90);
-            path.AddArc(r.X, r.Bottom - h, w, h, 90, 90);
-            path.CloseFigure();
-            return path;
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
@@ -115,12 +103,11 @@ namespace MB.Controls
                 g.FillRectangle(b, elapsed);
             using (Pen p = new Pen(BarPenColor))
                 g.DrawRectangle(p, bar);
-            using (GraphicsPath path = Rounded(thumb, ThumbRoundRectSize))
             using (Brush b = new SolidBrush(ThumbInnerColor))
             using (Pen p = new Pen(ThumbPenColor))
             {
-                g.FillPath(b, path);
-                g.DrawPath(p, path);
+                g.FillRectangle(b, thumb);
+                g.DrawRectangle(p, thumb);
             }
             if (DrawFocusRectangle && Focused)
                 ControlPaint.DrawFocusRectangle(g, ClientRectangle);

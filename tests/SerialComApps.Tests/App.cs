@@ -85,7 +85,7 @@ namespace SerialComApps.Tests
         public void ClickThroughDialog(string name)
         {
             Control control = Get<Control>(name);
-            Form.BeginInvoke((Action)(() => control.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty })));
+            IAsyncResult click = Form.BeginInvoke((Action)(() => control.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty })));
             Form dialog = null;
             for (int i = 0; i < 200 && dialog == null; i++)
             {
@@ -93,7 +93,7 @@ namespace SerialComApps.Tests
                 dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible));
             }
             Ui(() => All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick());
-            Ui(() => 0);
+            Form.EndInvoke(click);
         }
 
         private static IEnumerable<Control> All(Control parent)
