@@ -912,9 +912,16 @@ namespace SerialCom
         }
 
         /// <summary>
+        /// Set when a command gets no answer, until the handler that sent it has returned: the reads
+        /// left in that read-back are skipped, so a port with nothing behind it holds the window for
+        /// one timeout, not one for each read.
+        /// </summary>
+        private bool skipReads;
+
+        /// <summary>
         /// Sends one command line (SET NAME values, GET NAME) and returns the device's answer without
         /// its line end; null when the port is closed, nothing came back or the device said ERR, and
-        /// PortStatus shows which.
+        /// PortStatus shows which until a later command is answered.
         /// </summary>
         private string SendCommand(string command)
         {
@@ -923,12 +930,16 @@ namespace SerialCom
                 PortStatus.Text = "Port not open";
                 return null;
             }
+            if (skipReads && command.StartsWith("GET "))
+                return null;
             byte[] answer = new byte[0];
             RercieveText.AppendText("> " + command + "\n");
             if (m_Port.SendData(Encoding.ASCII.GetBytes(command + "\r"), 1000) != 0
                 || m_Port.ReceivePressSensorData(ref answer, 1000) != 0 || answer.Length == 0 || answer[answer.Length - 1] != '\r')
             {
                 PortStatus.Text = "No answer";
+                skipReads = true;
+                BeginInvoke((Action)(() => skipReads = false));
                 return null;
             }
             string reply = Encoding.ASCII.GetString(answer).TrimEnd('\r');
@@ -938,6 +949,7 @@ namespace SerialCom
                 PortStatus.Text = "ERR: " + command;
                 return null;
             }
+            PortStatus.Text = "OPEN";
             return reply;
         }
 

@@ -62,6 +62,12 @@ namespace SerialComApps.Tests
             File.Delete(PortPath);
         }
 
+        /// <summary>Stops the device stand-in's process, or lets it go on.</summary>
+        public void Pause(bool paused)
+        {
+            Process.Start("kill", (paused ? "-STOP " : "-CONT ") + device.Id).WaitForExit();
+        }
+
         /// <summary>Runs code on the form's thread.</summary>
         public T Ui<T>(Func<T> f) { return (T)Form.Invoke(f); }
         public void Ui(Action a) { Form.Invoke(a); }

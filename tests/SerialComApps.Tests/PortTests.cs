@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using Xunit;
 
 namespace SerialComApps.Tests
@@ -38,6 +39,25 @@ namespace SerialComApps.Tests
             app.Click("PIC_OPEN");
             Assert.Equal("No port selected", app.Text("PortStatus"));
             Assert.False((bool)app.Field("UartIsOpen"));
+        }
+
+        [Fact]
+        public void ReadBackStopsAtTheFirstUnansweredReadAndAnAnswerShowsOpenAgain()
+        {
+            app.Open();
+            app.Pause(true);
+            Stopwatch watch = Stopwatch.StartNew();
+            app.Click("button1");
+            watch.Stop();
+            app.Pause(false);
+            Assert.InRange(watch.ElapsedMilliseconds, 900, 2500);
+            Assert.Equal("No answer", app.Text("PortStatus"));
+            Assert.Equal(new[] { "GET ROUTE1" }, app.Received());
+            app.Clear();
+
+            app.Click("button1");
+            Assert.Equal("OPEN", app.Text("PortStatus"));
+            Assert.Equal(25, app.Received().Length);
         }
     }
 }
