@@ -163,16 +163,22 @@ namespace SerialComApps.Tests
             Clear();
         }
 
-        public void Clear() { lock (log) log.Clear(); }
+        /// <summary>Forgets the command lines received so far, once the device has printed them all.</summary>
+        public void Clear() { Quiet(); lock (log) log.Clear(); }
 
-        /// <summary>The command lines the device has received since the last Clear, once it has gone quiet.</summary>
-        public string[] Received()
+        private void Quiet()
         {
             for (int count = -1; count != log.Count; )
             {
                 count = log.Count;
                 Thread.Sleep(150);
             }
+        }
+
+        /// <summary>The command lines the device has received since the last Clear, once it has gone quiet.</summary>
+        public string[] Received()
+        {
+            Quiet();
             lock (log) return log.Select(l => l.Substring(0, l.IndexOf(" -> "))).ToArray();
         }
     }
