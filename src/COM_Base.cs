@@ -289,9 +289,6 @@ namespace SerialCom
                 m_SerialPort.DiscardInBuffer();
                 m_SerialPort.DiscardOutBuffer();
                 m_SerialPort.Write(_SendBytes, 0, _SendBytes.Length);
-                // Dropping input again right after Write removes anything that arrived during the
-                // write; a reply that comes back very fast could be lost here.
-                m_SerialPort.DiscardInBuffer();
 
                 return 0;
             }
@@ -429,10 +426,7 @@ namespace SerialCom
                         break;
                     }
                 }
-                // Overwrites rslt with 0 even when the timeout branch above set -1, so partial
-                // data after a timeout is still reported as success.
                 _OutBytes = tmpBlocks.ToArray();
-                rslt = 0;
             }
             catch (Exception ex)
             {
@@ -457,7 +451,8 @@ namespace SerialCom
             if (m_SerialPort == null)
             {
                 // Distinct codes here: -11 means no port object, -12 port closed, -13 nothing
-                // arrived before the timeout, -1 an exception.
+                // arrived before the timeout, -1 a reply still arriving at the timeout or an
+                // exception.
                 return -11;
             }
 
@@ -521,7 +516,6 @@ namespace SerialCom
                     Thread.Sleep(1);
                 }
                 _OutBytes = tmpBlocks.ToArray();
-                rslt = 0;
             }
             catch (Exception ex)
             {
@@ -533,7 +527,7 @@ namespace SerialCom
 
         /// <summary>
         /// Like the reader above, but stops once _recLen bytes are collected and cuts off any extra
-        /// bytes; fewer bytes still return 0 if the buffer runs dry first.
+        /// bytes; fewer bytes return -1, with what did arrive in _OutBytes.
         /// </summary>
         public int ReceiveData(ref byte[] _OutBytes, int _recLen, int _Timeout)
         {
@@ -616,7 +610,8 @@ namespace SerialCom
                     Thread.Sleep(1);
                 }
                 _OutBytes = tmpBlocks.ToArray();
-                rslt = 0;
+                if (tmpBlocks.Count < _recLen)
+                    rslt = -1;
             }
             catch (Exception ex)
             {
@@ -745,6 +740,7 @@ namespace SerialCom
                     {
                         result[i] = readkey.GetValue(ValueNames[i]).ToString();
                     }
+                    readkey.Close();
                 }
             }
             catch (Exception ex)

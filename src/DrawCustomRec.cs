@@ -55,6 +55,7 @@ namespace SerialCom
             ColorAll = new Color[Num * 4];
 
             InitialRectangle();
+            if (Num > 4) useDefaultColor = false;
             this.Invalidate();
         }
 
@@ -156,6 +157,7 @@ namespace SerialCom
             // This is reapplied here because a larger Num makes the default palette too short for
             // total/4.
             if (Num > 4) useDefaultColor = false;
+            if (indexFocus >= Num * 4) indexFocus = 0;
             this.Invalidate();  
         }
 
@@ -302,6 +304,7 @@ namespace SerialCom
             // The text is centred roughly, by guessing about 65 px per character at a 900 px panel
             // width and scaling that to the actual panel size.
             e.Graphics.DrawString(strDraw, fontDraw, brushWhite, panelW / 2 - strDraw.Length / 2 * 65 * panelW / PANELWIDTH, panelH / 2 - (65) * panelH / PANELHEIGHT, StrFormat);
+            fontDraw.Dispose();
             fontDraw = new Font("Calibri", 9);
 
             for (int total = 0; total < Num*4; total++)
@@ -372,6 +375,11 @@ namespace SerialCom
                 strDraw = realRect[indexFocus].X + " " + realRect[indexFocus].Y + " " + realRect[indexFocus].Width + " " + realRect[indexFocus].Height;
                 e.Graphics.DrawString(strDraw, fontDraw, brushWhite, CusRect[indexFocus].X, CusRect[indexFocus].Y + 25, StrFormat);
             }
+            brush2Color.Dispose();
+            pen.Dispose();
+            brushWhite.Dispose();
+            fontDraw.Dispose();
+            StrFormat.Dispose();
         }
 
         private void drawMoveRectangle(PaintEventArgs e, Rectangle Rec)
@@ -387,6 +395,7 @@ namespace SerialCom
             e.Graphics.FillRectangle(brushWhite, Rec.X + Rec.Width / 2 - len / 2, Rec.Y + Rec.Height - len, len, len);
             e.Graphics.FillRectangle(brushWhite, Rec.X, Rec.Y + Rec.Height / 2 - len / 2, len, len);
             e.Graphics.FillRectangle(brushWhite, Rec.X + Rec.Width - len, Rec.Y + Rec.Height / 2 - len / 2, len, len);
+            brushWhite.Dispose();
 
         }
 
@@ -573,12 +582,20 @@ namespace SerialCom
                 globalX = e.Location.X;
                 globalY = e.Location.Y;
 
-                // Clamping order matters. Position is clamped to the left and top, then to the
-                // right and bottom (shrinking when resizing, shifting when moving), then a 20 px
-                // minimum size is applied, and finally the origin is kept at least 20 px inside
-                // the panel.
-                if (CusRect[indexFocus].X < 0) CusRect[indexFocus].X = 0;
-                if (CusRect[indexFocus].Y < 0) CusRect[indexFocus].Y = 0;
+                // Clamping order matters. Position is clamped to the left and top (a resize keeps
+                // the opposite edge where it was), then to the right and bottom (shrinking when
+                // resizing, shifting when moving), then a 20 px minimum size is applied, and
+                // finally the origin is kept at least 20 px inside the panel.
+                if (CusRect[indexFocus].X < 0)
+                {
+                    if (moveType != 0) CusRect[indexFocus].Width = CusRect[indexFocus].Width + CusRect[indexFocus].X;
+                    CusRect[indexFocus].X = 0;
+                }
+                if (CusRect[indexFocus].Y < 0)
+                {
+                    if (moveType != 0) CusRect[indexFocus].Height = CusRect[indexFocus].Height + CusRect[indexFocus].Y;
+                    CusRect[indexFocus].Y = 0;
+                }
 
                 if ((CusRect[indexFocus].X + CusRect[indexFocus].Width) > panelW)
                 {

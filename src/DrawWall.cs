@@ -137,8 +137,8 @@ namespace SerialCom
         }
 
         /// <summary>
-        /// The four default colours cover only four slots, so with more than 4 groups the per-group
-        /// random colours are forced on.
+        /// The four default colours are one for each slot of a group, so with more than 4 groups the
+        /// per-group random colours are forced on.
         /// </summary>
         public void setDefaultColor(bool enable)
         {
@@ -242,6 +242,10 @@ namespace SerialCom
             if (Num > 4)
             {
                 useDefaultColor = false;
+            }
+            if (indexFocus >= Num * 4)
+            {
+                indexFocus = 0;
             }
 
             this.Invalidate();
@@ -407,16 +411,17 @@ namespace SerialCom
             // offset of 65 per character approximates centring.
             e.Graphics.DrawString(str, font, brush, panelW / 2 - (str.Length / 2) * 65 * panelW / PANELWIDTH, panelH / 2 - 65 * panelH / PANELHEIGHT, strformat);
 
+            font.Dispose();
             font = new Font("Calibri", 16);
 
-            // In OnPaint the default palette is indexed by slot, so useDefaultColor needs Num*4 to
-            // be at most the palette length of 4.
+            // In OnPaint the default palette is indexed by slot within the group, so every group
+            // shows the same four colours.
             for (int i = 0; i < Num * 4; i++)
             {
                 if (useDefaultColor)
                 {
-                    foucsBrush.Color = defautColor[i];
-                    foucsPen.Color = defautColor[i];
+                    foucsBrush.Color = defautColor[i % 4];
+                    foucsPen.Color = defautColor[i % 4];
                 }
                 else
                 {
@@ -447,7 +452,7 @@ namespace SerialCom
                 {
                     if (useDefaultColor)
                     {
-                        cc = defautColor[i];
+                        cc = defautColor[i % 4];
                     }
                     else 
                     {
@@ -485,6 +490,11 @@ namespace SerialCom
                 str = realRect[indexFocus].X + " " + realRect[indexFocus].Y + " " + realRect[indexFocus].Width + " " + realRect[indexFocus].Height;
                 e.Graphics.DrawString(str, font, brush, CusRect[indexFocus].X, CusRect[indexFocus].Y + 25, strformat);
             }
+            foucsBrush.Dispose();
+            foucsPen.Dispose();
+            brush.Dispose();
+            font.Dispose();
+            strformat.Dispose();
         }
 
         public void setOnlyFocus(bool enable)
@@ -517,6 +527,7 @@ namespace SerialCom
             e.Graphics.FillRectangle(foucsBrush, Rec.X + Rec.Width / 2 - squareSize / 2, Rec.Y + Rec.Height - squareSize, squareSize, squareSize);
             e.Graphics.FillRectangle(foucsBrush, Rec.X, Rec.Y + Rec.Height / 2 - squareSize / 2, squareSize, squareSize);
             e.Graphics.FillRectangle(foucsBrush, Rec.X + Rec.Width - squareSize, Rec.Y + Rec.Height / 2 - squareSize / 2, squareSize, squareSize);
+            foucsBrush.Dispose();
         }
 
         protected override void OnDoubleClick(EventArgs e)
@@ -669,12 +680,21 @@ namespace SerialCom
 
                     // Clamping runs after globalX/globalY are updated, so a drag past the edge
                     // does not build up offset; the next move starts from the clamped rectangle.
+                    // A resize past the left or top edge keeps the opposite edge where it was.
                     if (CusRect[indexFocus].X < 0)
                     {
+                        if (moveType != 0)
+                        {
+                            CusRect[indexFocus].Width += CusRect[indexFocus].X;
+                        }
                         CusRect[indexFocus].X = 0;
                     }
                     if (CusRect[indexFocus].Y < 0)
                     {
+                        if (moveType != 0)
+                        {
+                            CusRect[indexFocus].Height += CusRect[indexFocus].Y;
+                        }
                         CusRect[indexFocus].Y = 0;
                     }
 

@@ -1103,7 +1103,7 @@ namespace SerialCom
             this.mvPanel.Size = new System.Drawing.Size(90, 79);
             this.mvPanel.TabIndex = 88;
             this.mvPanel.Visible = false;
-            mvPanel.MouseMove += drawMv_Mouseup;
+            mvPanel.MouseUp += drawMv_Mouseup;
 
             this.mv_preset_list.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.mv_preset_list.FormattingEnabled = true;

@@ -15,7 +15,6 @@ import re
 import select
 import signal
 import sys
-import time
 import tty
 
 NAME = re.compile(r"^[A-Z][A-Z0-9_]*$")
@@ -61,7 +60,6 @@ def main():
                 raw, pending = pending.split(b"\r", 1)
                 line = raw.decode("ascii", "replace").strip("\n")
                 reply = answer(values, line)
-                time.sleep(0.005)  # the program drops input that arrives while it is still writing
                 os.write(master, reply.encode("ascii") + b"\r\n")
                 print("%s -> %s" % (line, reply), flush=True)
     finally:

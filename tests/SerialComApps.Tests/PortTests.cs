@@ -1,5 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.IO.Ports;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using SerialCom;
 using Xunit;
 
 namespace SerialComApps.Tests
@@ -58,6 +63,48 @@ namespace SerialComApps.Tests
             app.Click("button1");
             Assert.Equal("OPEN", app.Text("PortStatus"));
             Assert.Equal(25, app.Received().Length);
+        }
+
+        [DllImport("libc")] private static extern int posix_openpt(int flags);
+        [DllImport("libc")] private static extern int grantpt(int fd);
+        [DllImport("libc")] private static extern int unlockpt(int fd);
+        [DllImport("libc")] private static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] private static extern int write(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc")] private static extern int close(int fd);
+
+        private static int Write(int fd, string text) { return write(fd, Encoding.ASCII.GetBytes(text), (IntPtr)text.Length); }
+
+        [Fact]
+        public void ReceiversReportAStalledShortOrEndlessReplyAsAFailure()
+        {
+            int device = posix_openpt(0x902); // O_RDWR | O_NOCTTY | O_NONBLOCK
+            grantpt(device);
+            unlockpt(device);
+            COM_Base port = new COM_Base();
+            Assert.Equal(0, port.InitCom(Marshal.PtrToStringAnsi(ptsname(device)), 115200, Parity.None, 8, StopBits.One));
+            byte[] reply = new byte[0];
+            bool stop = false;
+            try
+            {
+                Write(device, "OK");
+                Assert.Equal(-1, port.ReceivePressSensorData(ref reply, 500));
+                Assert.Equal("OK", Encoding.ASCII.GetString(reply));
+
+                Write(device, "OK\r\n");
+                Assert.Equal(-1, port.ReceiveData(ref reply, 10, 500));
+                Assert.Equal("OK\r\n", Encoding.ASCII.GetString(reply));
+
+                new Thread(() => { while (!stop) if (Write(device, new string('x', 256)) < 0) Thread.Sleep(1); }) { IsBackground = true }.Start();
+                Thread.Sleep(200);
+                Assert.Equal(-1, port.ReceiveData(ref reply, 100));
+                Assert.NotEmpty(reply);
+            }
+            finally
+            {
+                stop = true;
+                port.ClosePort();
+                close(device);
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,6 +38,37 @@ namespace SerialComApps.Tests
             app.Click("mv1");
             app.Drag(mv, new Point(20, 20), new Point(20, 50));
             Assert.True(Number("mv_y") > 100);
+
+            Type("TB_Rect_HS", 5, "mv_y", 5);
+            app.Raise("VW_Panel", "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
+            app.Raise("mvPanel", "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
+            Assert.Equal(5, Number("TB_Rect_HS"));
+            Assert.Equal(5, Number("mv_y"));
+        }
+
+        private static void Paint(object drawn)
+        {
+            using (Bitmap bitmap = new Bitmap(400, 200))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+                drawn.GetType().GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(drawn, new object[] { new PaintEventArgs(graphics, new Rectangle(0, 0, 400, 200)) });
+        }
+
+        [Fact]
+        public void DrawnPanelsPaintAnyNumberOfGroupsAndKeepTheFocusInRange()
+        {
+            app.Ui(() =>
+            {
+                foreach (string name in new[] { "SerialCom.DrawWall", "SerialCom.DrawCustomRec" })
+                {
+                    System.Type type = typeof(SerialCom.SerialComApps).Assembly.GetType(name);
+                    Paint(Activator.CreateInstance(type, 0, 0, 400, 200, 3));
+                    Paint(Activator.CreateInstance(type, 0, 0, 400, 200, 5));
+                    object drawn = Activator.CreateInstance(type, 0, 0, 400, 200, 2);
+                    type.GetMethod("setFocus").Invoke(drawn, new object[] { 7 });
+                    type.GetMethod("rePaint", new[] { typeof(int) }).Invoke(drawn, new object[] { 1 });
+                    Paint(drawn);
+                }
+            });
         }
 
         [Fact]
