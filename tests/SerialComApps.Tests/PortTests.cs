@@ -83,7 +83,6 @@ namespace SerialComApps.Tests
             COM_Base port = new COM_Base();
             Assert.Equal(0, port.InitCom(Marshal.PtrToStringAnsi(ptsname(device)), 115200, Parity.None, 8, StopBits.One));
             byte[] reply = new byte[0];
-            bool stop = false;
             try
             {
                 Write(device, "OK");
@@ -94,14 +93,13 @@ namespace SerialComApps.Tests
                 Assert.Equal(-1, port.ReceiveData(ref reply, 10, 500));
                 Assert.Equal("OK\r\n", Encoding.ASCII.GetString(reply));
 
-                new Thread(() => { while (!stop) if (Write(device, new string('x', 256)) < 0) Thread.Sleep(1); }) { IsBackground = true }.Start();
+                Write(device, "OK\r\n");
                 Thread.Sleep(200);
-                Assert.Equal(-1, port.ReceiveData(ref reply, 100));
-                Assert.NotEmpty(reply);
+                Assert.Equal(-1, port.ReceiveData(ref reply, 0));
+                Assert.Equal("OK\r\n", Encoding.ASCII.GetString(reply));
             }
             finally
             {
-                stop = true;
                 port.ClosePort();
                 close(device);
             }
