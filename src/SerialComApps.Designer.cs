@@ -1258,11 +1258,11 @@ namespace SerialCom
             this.O4I1.TabStop = true;
             this.O4I1.Text = "1";
             this.O4I1.UseVisualStyleBackColor = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeMatrixMultiviewTabs();
+            this.InitializeWallEdidSwitcherTabs();
+            this.InitializeKeyWipePipTabs();
+            this.InitializeMonitorGraphicTabs();
+            this.InitializeSystemTab();
         }
 
         #endregion

@@ -16,7 +16,7 @@ namespace SerialCom
         /// Every control field must already be constructed; wipe pattern images load by key from
         /// SerialComApps resources, so those keys must match.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeKeyWipePipTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SerialComApps));
 

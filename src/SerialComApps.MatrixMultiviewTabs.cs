@@ -15,7 +15,7 @@ namespace SerialCom
         /// <summary>
         /// Each output's input radios share one panel, so only one stays checked per output.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeMatrixMultiviewTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SerialComApps));
             this.O4I1.Click += new System.EventHandler(this.portMapping_Click);
@@ -230,7 +230,7 @@ namespace SerialCom
             this.button1.TabIndex = 92;
             this.button1.Text = "update";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_2);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
 
 
             this.GB_Matrix_Audio.Controls.Add(this.DigitalPath);
@@ -710,7 +710,7 @@ namespace SerialCom
             this.RES_Output_mv.Name = "RES_Output_mv";
             this.RES_Output_mv.Size = new System.Drawing.Size(154, 22);
             this.RES_Output_mv.TabIndex = 46;
-            this.RES_Output_mv.SelectionChangeCommitted += new System.EventHandler(this.DigitalPath_mv_SelectionChangeCommitted);
+            this.RES_Output_mv.SelectionChangeCommitted += new System.EventHandler(this.RES_Output_mv_SelectionChangeCommitted);
 
 
             this.MV_CUSTOM1.Location = new System.Drawing.Point(376, 115);
@@ -1011,7 +1011,7 @@ namespace SerialCom
             this.BN_BorderColor.TabIndex = 6;
             this.BN_BorderColor.Text = "Color";
             this.BN_BorderColor.UseVisualStyleBackColor = true;
-            this.BN_BorderColor.Click += new System.EventHandler(this.button1_Click);
+            this.BN_BorderColor.Click += new System.EventHandler(this.BN_BorderColor_Click);
 
             this.S_MxBrThickness.BackColor = System.Drawing.Color.Transparent;
             this.S_MxBrThickness.BarInnerColor = System.Drawing.Color.Gainsboro;

@@ -5,7 +5,7 @@ namespace SerialCom
 {
 	public partial class SerialComApps : Form
 	{
-        private void InitializeComponentPart5()
+        private void InitializeMonitorGraphicTabs()
         {
 			this.Text_RE_YMax.AutoSize = true;
 			this.Text_RE_YMax.Font = new System.Drawing.Font("Segoe UI Symbol", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
@@ -110,7 +110,7 @@ namespace SerialCom
 			this.Silder_RE_BlinkTimer.ThumbRoundRectSize = new System.Drawing.Size(5, 5);
 			this.Silder_RE_BlinkTimer.ThumbSize = 10;
 			this.Silder_RE_BlinkTimer.Value = 2;
-			this.Silder_RE_BlinkTimer.Scroll += new System.Windows.Forms.ScrollEventHandler(colorSlider2_Scroll);
+			this.Silder_RE_BlinkTimer.Scroll += new System.Windows.Forms.ScrollEventHandler(Silder_RE_BlinkTimer_Scroll);
 			this.Silder_RE_BlinkTimer.MouseUp += new System.Windows.Forms.MouseEventHandler(Silder_RE_BlinkTimer_MouseUp);
 			this.label25.AutoSize = true;
 			this.label25.Font = new System.Drawing.Font("Segoe UI Symbol", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);

@@ -8,7 +8,7 @@ namespace SerialCom
         /// Resumes layout and ends initialization for every container, so call it after all other
         /// control setup.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeSystemTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SerialComApps));
             this.HDCP_Follow.UseVisualStyleBackColor = true;

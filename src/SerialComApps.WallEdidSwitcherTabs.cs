@@ -16,7 +16,7 @@ namespace SerialCom
     public partial class SerialComApps : System.Windows.Forms.Form
     {
 
-		private void InitializeComponentPart3()
+		private void InitializeWallEdidSwitcherTabs()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SerialComApps));
 			this.groupBox4.Location = new System.Drawing.Point(383, 154);
@@ -55,7 +55,7 @@ namespace SerialCom
 			this.RES_Output_vw.Name = "RES_Output_vw";
 			this.RES_Output_vw.Size = new System.Drawing.Size(140, 22);
 			this.RES_Output_vw.TabIndex = 46;
-			this.RES_Output_vw.SelectionChangeCommitted += new System.EventHandler(this.DigitalPath_mv_SelectionChangeCommitted);
+			this.RES_Output_vw.SelectionChangeCommitted += new System.EventHandler(this.RES_Output_mv_SelectionChangeCommitted);
 			// 
 			// GB_VideoAdjust
 			// 

@@ -1092,7 +1092,7 @@ namespace SerialCom
             SendCommand("SET " + ((Control)sender).Name.ToUpper() + " " + ((ComboBox)sender).SelectedIndex);
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             ReadMatrix();
         }
@@ -1733,7 +1733,7 @@ namespace SerialCom
             return SendCommand("SET " + name + " " + colorDialog1.Color.R + " " + colorDialog1.Color.G + " " + colorDialog1.Color.B) != null;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void BN_BorderColor_Click(object sender, EventArgs e)
         {
             PickColor(Text_BorderColor, "MVBORDERCOLOR");
         }
@@ -1756,7 +1756,7 @@ namespace SerialCom
         /// <summary>
         /// RES_Output_mv and RES_Output_vw: the output resolution in multiview and video wall mode.
         /// </summary>
-        private void DigitalPath_mv_SelectionChangeCommitted(object sender, EventArgs e)
+        private void RES_Output_mv_SelectionChangeCommitted(object sender, EventArgs e)
         {
             SendCommand("SET RES_" + (sender == RES_Output_mv ? "MV " : "VW ") + ((ComboBox)sender).SelectedIndex);
         }
@@ -2100,7 +2100,7 @@ namespace SerialCom
             SendCommand("SET RANGEBLINK " + (sender == RB_RE_Blink_On ? 1 : 0));
         }
 
-        private void colorSlider2_Scroll(object sender, ScrollEventArgs e)
+        private void Silder_RE_BlinkTimer_Scroll(object sender, ScrollEventArgs e)
         {
             Text_RE_BlinkTimer.Text = Silder_RE_BlinkTimer.Value.ToString();
         }
