@@ -65,13 +65,11 @@ namespace SerialCom
         /// </summary>
         public Rectangle[] getLayout(int group)
         {
-            Rectangle[] reval;
-            Rectangle[] reval1 = new Rectangle[4];
-            reval1[0] = realRect[group * 4];
-            reval1[1] = realRect[1 + group * 4];
-            reval1[2] = realRect[2 + group * 4];
-            reval1[3] = realRect[3 + group * 4];
-            reval = reval1;
+            Rectangle[] reval = new Rectangle[4];
+            reval[0] = realRect[group * 4];
+            reval[1] = realRect[1 + group * 4];
+            reval[2] = realRect[2 + group * 4];
+            reval[3] = realRect[3 + group * 4];
             return reval;
         }
 
@@ -155,7 +153,7 @@ namespace SerialCom
 
             InitialRectangle();
             // This is reapplied here because a larger Num makes the default palette too short for
-            // total/4.
+            // the group index.
             if (Num > 4) useDefaultColor = false;
             if (indexFocus >= Num * 4) indexFocus = 0;
             this.Invalidate();  
@@ -165,54 +163,54 @@ namespace SerialCom
         private void InitialRectangle(){
             int row;
             int col;
-            Random ram=new Random ();
+            Random rnd=new Random ();
             Color tmpColor;
 
             // With a single group the four windows are tiled 2x2, and not 1x4 as in the loop
             // below, and they all share one colour. Example: a 900x450 panel gives 450x225 tiles.
             if (Num == 1)
             {
-                tmpColor = Color.FromArgb(200, ram.Next(255), ram.Next(255), ram.Next(255));
+                tmpColor = Color.FromArgb(200, rnd.Next(255), rnd.Next(255), rnd.Next(255));
 
-                for (int total = 0; total < Num * 4; total++)
+                for (int i = 0; i < Num * 4; i++)
                 {
-                    row = total / 2;
-                    col = total % 2;
+                    row = i / 2;
+                    col = i % 2;
 
-                    ColorAll[total] = tmpColor;
-                    CusRect[total].X = col * (panelW / 2);
-                    CusRect[total].Y = row * (panelH / 2);
-                    CusRect[total].Width = panelW / 2;
-                    CusRect[total].Height = panelH / 2;
+                    ColorAll[i] = tmpColor;
+                    CusRect[i].X = col * (panelW / 2);
+                    CusRect[i].Y = row * (panelH / 2);
+                    CusRect[i].Width = panelW / 2;
+                    CusRect[i].Height = panelH / 2;
                     // Panel-to-output scaling uses integer division, so values round down.
                     // Example: X=450 on a 900 panel with realWidth 1920 gives 960.
-                    realRect[total].X = CusRect[total].X * realWidth / panelW;
-                    realRect[total].Y = CusRect[total].Y * realHeight / panelH;
-                    realRect[total].Width = CusRect[total].Width * realWidth / panelW;
-                    realRect[total].Height = CusRect[total].Height * realHeight / panelH;
+                    realRect[i].X = CusRect[i].X * realWidth / panelW;
+                    realRect[i].Y = CusRect[i].Y * realHeight / panelH;
+                    realRect[i].Width = CusRect[i].Width * realWidth / panelW;
+                    realRect[i].Height = CusRect[i].Height * realHeight / panelH;
                 }
                 return;
             }
 
 
-            // Row "total" holds group "total", its M=4 windows side by side, so index total1 +
-            // total*4 keeps each group's windows consecutive, as getLayout expects.
-            for (int total = 0; total < N; total++)
+            // Row i holds group i, its M=4 windows side by side, so index j + i*4 keeps each
+            // group's windows consecutive, as getLayout expects.
+            for (int i = 0; i < N; i++)
             {
-                tmpColor = Color.FromArgb(200, ram.Next(255), ram.Next(255), ram.Next(255));
+                tmpColor = Color.FromArgb(200, rnd.Next(255), rnd.Next(255), rnd.Next(255));
 
-                for (int total1 = 0; total1< M; total1++)
+                for (int j = 0; j< M; j++)
                 {
-                    ColorAll[total1 + total * M] = tmpColor;
-                    CusRect[total1 + total * M].X = total1 * (panelW / M);
-                    CusRect[total1 + total * M].Y = total * (panelH / N);
-                    CusRect[total1 + total * M].Width = panelW / M;
-                    CusRect[total1 + total * M].Height = panelH / N;
+                    ColorAll[j + i * M] = tmpColor;
+                    CusRect[j + i * M].X = j * (panelW / M);
+                    CusRect[j + i * M].Y = i * (panelH / N);
+                    CusRect[j + i * M].Width = panelW / M;
+                    CusRect[j + i * M].Height = panelH / N;
 
-                    realRect[total1 + total * M].X = CusRect[total1 + total * M].X * realWidth / panelW;
-                    realRect[total1 + total * M].Y = CusRect[total1 + total * M].Y * realHeight / panelH;
-                    realRect[total1 + total * M].Width = CusRect[total1 + total * M].Width * realWidth / panelW;
-                    realRect[total1 + total * M].Height = CusRect[total1 + total * M].Height * realHeight / panelH;
+                    realRect[j + i * M].X = CusRect[j + i * M].X * realWidth / panelW;
+                    realRect[j + i * M].Y = CusRect[j + i * M].Y * realHeight / panelH;
+                    realRect[j + i * M].Width = CusRect[j + i * M].Width * realWidth / panelW;
+                    realRect[j + i * M].Height = CusRect[j + i * M].Height * realHeight / panelH;
                 }
              
               
@@ -224,7 +222,7 @@ namespace SerialCom
             M = Hor;
             N = Ver;
 
-            int realtotal = 0;
+            int index = 0;
 
             // Each row of the grid owns total*4/N slots, and only the first M are laid out here;
             // the rest are skipped so that slot indices stay grouped in fours. Example: total=2,
@@ -233,24 +231,24 @@ namespace SerialCom
             int DelM = total * 4 / N - M;
 
 
-            for (int total1 = 0; total1 < N; total1++)
+            for (int i = 0; i < N; i++)
             {
-                for (int total2 = 0; total2 < M; total2++)
+                for (int j = 0; j < M; j++)
                 {
-                    CusRect[realtotal].X = total2 * (panelW / M);
-                    CusRect[realtotal].Y = total1 * (panelH / N);
-                    CusRect[realtotal].Width = panelW / M;
-                    CusRect[realtotal].Height = panelH / N;
-                    realRect[realtotal].X = CusRect[realtotal].X * realWidth / panelW;
-                    realRect[realtotal].Y = CusRect[realtotal].Y * realHeight / panelH;
-                    realRect[realtotal].Width = CusRect[realtotal].Width * realWidth / panelW;
-                    realRect[realtotal].Height = CusRect[realtotal].Height * realHeight / panelH;
-                    realtotal++;
+                    CusRect[index].X = j * (panelW / M);
+                    CusRect[index].Y = i * (panelH / N);
+                    CusRect[index].Width = panelW / M;
+                    CusRect[index].Height = panelH / N;
+                    realRect[index].X = CusRect[index].X * realWidth / panelW;
+                    realRect[index].Y = CusRect[index].Y * realHeight / panelH;
+                    realRect[index].Width = CusRect[index].Width * realWidth / panelW;
+                    realRect[index].Height = CusRect[index].Height * realHeight / panelH;
+                    index++;
                 }
 
-                for (int total2 = M; total2 < M + DelM; total2++)
+                for (int j = M; j < M + DelM; j++)
                 {
-                    realtotal++;
+                    index++;
                 }
 
 
@@ -276,9 +274,9 @@ namespace SerialCom
             Rectangle temp;
             int[] num = { 2, 3, 10, 11 };
 
-            for (int total = 0; total < 4; total++)
+            for (int t = 0; t < 4; t++)
             {
-                int index = num[total];
+                int index = num[t];
 
                 temp = CusRect[index];
                 CusRect[index] = CusRect[index + 2];
@@ -307,52 +305,52 @@ namespace SerialCom
             fontDraw.Dispose();
             fontDraw = new Font("Calibri", 9);
 
-            for (int total = 0; total < Num*4; total++)
+            for (int i = 0; i < Num*4; i++)
             {
                 if (useDefaultColor)
                 {
-                    brush2Color.Color = defautColor[total / 4];
-                    pen.Color = defautColor[total / 4];
+                    brush2Color.Color = defautColor[i / 4];
+                    pen.Color = defautColor[i / 4];
                 }
                 else
                 {
-                    brush2Color.Color = ColorAll[total];
-                    pen.Color = ColorAll[total];
+                    brush2Color.Color = ColorAll[i];
+                    pen.Color = ColorAll[i];
                 }
 
                 if (showLocationType == 5)
                 {
                     // Mode 5 draws only the group that holds the focused window. The focused
                     // window is always drawn afterwards as well.
-                    if (total/4 * 4 > indexFocus || total / 4 * 4 + 4 <= indexFocus) continue;
+                    if (i/4 * 4 > indexFocus || i / 4 * 4 + 4 <= indexFocus) continue;
                 }
 
                 // The focused window is skipped here and drawn last, so it stays on top of any
                 // overlapping windows and keeps its handles visible.
-                if (this.indexFocus != total)
+                if (this.indexFocus != i)
                 {
-                    e.Graphics.FillRectangle(brush2Color, CusRect[total].X, CusRect[total].Y, CusRect[total].Width, CusRect[total].Height);
+                    e.Graphics.FillRectangle(brush2Color, CusRect[i].X, CusRect[i].Y, CusRect[i].Width, CusRect[i].Height);
 
-                    strDraw = "W" + (total / 4 + 1) + "-" + (total % 4 + 1);
-                    e.Graphics.DrawString(strDraw, fontDraw, brushWhite, CusRect[total].X, CusRect[total].Y + 5, StrFormat);
+                    strDraw = "W" + (i / 4 + 1) + "-" + (i % 4 + 1);
+                    e.Graphics.DrawString(strDraw, fontDraw, brushWhite, CusRect[i].X, CusRect[i].Y + 5, StrFormat);
                 }
                 else
                 {
                     if (useDefaultColor)
-                        foucscolor = defautColor[total / 4];
+                        foucscolor = defautColor[i / 4];
                     else
-                        foucscolor = ColorAll[total];
+                        foucscolor = ColorAll[i];
                 }
 
                 if (showLocationType == 3)
                 {   //all
-                    strDraw = realRect[total].X + " " + realRect[total].Y + " " + realRect[total].Width + " " + realRect[total].Height;
-                    e.Graphics.DrawString(strDraw, fontDraw, brushWhite, CusRect[total].X, CusRect[total].Y + 25, StrFormat);
+                    strDraw = realRect[i].X + " " + realRect[i].Y + " " + realRect[i].Width + " " + realRect[i].Height;
+                    e.Graphics.DrawString(strDraw, fontDraw, brushWhite, CusRect[i].X, CusRect[i].Y + 25, StrFormat);
                 }
-                else if ((showLocationType == 2) && ((total/4*4) <= indexFocus && (total/4*4+4) > indexFocus ))
+                else if ((showLocationType == 2) && ((i/4*4) <= indexFocus && (i/4*4+4) > indexFocus ))
                 {   //single group
-                    strDraw = realRect[total].X + " " + realRect[total].Y + " " + realRect[total].Width + " " + realRect[total].Height;
-                    e.Graphics.DrawString(strDraw, fontDraw, brushWhite, CusRect[total].X, CusRect[total].Y + 25, StrFormat);
+                    strDraw = realRect[i].X + " " + realRect[i].Y + " " + realRect[i].Width + " " + realRect[i].Height;
+                    e.Graphics.DrawString(strDraw, fontDraw, brushWhite, CusRect[i].X, CusRect[i].Y + 25, StrFormat);
                 }   
             }
             
@@ -411,12 +409,12 @@ namespace SerialCom
             int x=me.X;
             int y=me.Y;
 
-            for (int total = 0; total < Num*4; total++)
+            for (int i = 0; i < Num*4; i++)
             {
-                if (CusRect[total].X < x && (CusRect[total].X + CusRect[total].Width) > x
-                    && CusRect[total].Y < y && (CusRect[total].Y + CusRect[total].Height) > y)
+                if (CusRect[i].X < x && (CusRect[i].X + CusRect[i].Width) > x
+                    && CusRect[i].Y < y && (CusRect[i].Y + CusRect[i].Height) > y)
                 {
-                    setFocus(total);
+                    setFocus(i);
                     break;
                 }
             }
@@ -436,12 +434,12 @@ namespace SerialCom
             bool isLocal = false;
             Rectangle temp;
 
-            for (int total = 0; total < Num*4; total++)
+            for (int i = 0; i < Num*4; i++)
             {
-                if (CusRect[total].X < globalX && (CusRect[total].X + CusRect[total].Width) > globalX
-                    && CusRect[total].Y < globalY && (CusRect[total].Y + CusRect[total].Height) > globalY)
+                if (CusRect[i].X < globalX && (CusRect[i].X + CusRect[i].Width) > globalX
+                    && CusRect[i].Y < globalY && (CusRect[i].Y + CusRect[i].Height) > globalY)
                 {
-                    tmp = total;
+                    tmp = i;
                     isLocal = true;
                     break;
                 }
@@ -449,21 +447,21 @@ namespace SerialCom
      
             if (!isLocal) return;
 
-            for (int total = 0; total < Num*4; total++)
+            for (int i = 0; i < Num*4; i++)
             {
-                if (CusRect[total].X < Lx && (CusRect[total].X + CusRect[total].Width) > Lx
-                        && CusRect[total].Y < Ly && (CusRect[total].Y + CusRect[total].Height) > Ly && (tmp != total))
+                if (CusRect[i].X < Lx && (CusRect[i].X + CusRect[i].Width) > Lx
+                        && CusRect[i].Y < Ly && (CusRect[i].Y + CusRect[i].Height) > Ly && (tmp != i))
                 {
                         
                     // Both arrays are swapped together so that the panel and real rectangles for
                     // an index always describe the same window.
                     temp = CusRect[tmp];
-                    CusRect[tmp] = CusRect[total];
-                    CusRect[total] = temp;
+                    CusRect[tmp] = CusRect[i];
+                    CusRect[i] = temp;
 
                     temp = realRect[tmp];
-                    realRect[tmp] = realRect[total];
-                    realRect[total] = temp;
+                    realRect[tmp] = realRect[i];
+                    realRect[i] = temp;
                     break;
                 }
             }
